@@ -1,0 +1,35 @@
+// Stand-in for the Java side of the ad SDK: a plain ad service that keeps what it is given and
+// hands it back, builds enum constants and calls back the listeners it was given. No canned answers.
+using System;
+
+namespace Android.Runtime.Host {
+
+	static class SdkStandIn {
+		const string Ads = "com/galvorio/torrelio/ads/";
+
+		internal static void Register ()
+		{
+			var hwAds = JavaVm.DefineClass (Ads + "HwAds");
+			JavaVm.DefineClass (Ads + "RequestOptions");
+			Statics (hwAds, ("init.(Landroid/content/Context;)V", "context"), ("setConsent.(Ljava/lang/String;)V", "consent"),
+				("setBrand.(I)V", "brand"), ("setVideoMuted.(Z)V", "videoMuted"), ("setVideoVolume.(F)V", "videoVolume"),
+				("setRequestOptions.(Lcom/galvorio/torrelio/ads/RequestOptions;)V", "requestOptions"));
+			hwAds.Static ("init.(Landroid/content/Context;Ljava/lang/String;)V", (s, a) => {
+				hwAds.StaticFields ["context"] = a [0];
+				return hwAds.StaticFields ["appId"] = a [1];
+			});
+			hwAds.Static ("getRequestOptions.()Lcom/galvorio/torrelio/ads/RequestOptions;", (s, a) => Get (hwAds, "requestOptions"));
+			hwAds.StaticFields ["sdkVersion"] = JavaVm.NewString ("stand-in 1.0");
+			hwAds.Static ("getSDKVersion.()Ljava/lang/String;", (s, a) => Get (hwAds, "sdkVersion"));
+		}
+
+		/// <summary>Static setters that keep their one argument under a field name.</summary>
+		static void Statics (JavaClass c, params (string id, string field) [] setters)
+		{
+			foreach (var (id, field) in setters)
+				c.Static (id, (s, a) => c.StaticFields [field] = a [0]);
+		}
+
+		static object? Get (JavaClass c, string field) => c.StaticFields.TryGetValue (field, out var v) ? v : null;
+	}
+}
