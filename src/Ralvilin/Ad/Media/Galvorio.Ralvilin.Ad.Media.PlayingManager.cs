@@ -332,5 +332,12 @@ namespace Galvorio.Ralvilin.Ad.Media
 			}
 		}
 
+		// The interface's members under their Java names, each the method bound above for it.
+		void IMultiMediaPlayingManager.Code (MediaAdContent p0) => AddListener (p0);
+		void IMultiMediaPlayingManager.Code (string p0, MediaAdContent p1) => AttachListener (p0, p1);
+		void IMultiMediaPlayingManager.I (string p0, MediaAdContent p1) => BindListener (p0, p1);
+		void IMultiMediaPlayingManager.V (MediaAdContent p0) => UnbindListener (p0);
+		void IMultiMediaPlayingManager.V (string p0, MediaAdContent p1) => NotifyListener (p0, p1);
+		void IMultiMediaPlayingManager.Z (string p0, MediaAdContent p1) => RemoveListener (p0, p1);
 	}
 }
