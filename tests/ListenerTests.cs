@@ -1,0 +1,55 @@
+using Android.Content;
+using Android.Runtime.Host;
+using Xunit;
+
+namespace Galvorio.Torrelio.Ads.Tests {
+	public class ListenerTests {
+		class LabelListener : AdListener {
+			public string? Label = "unset";
+			public bool Flag;
+			public override void Code (string? p0) => Label = p0;
+			public override void Code (bool p0) => Flag = p0;
+			public override string? GetLabel () => "managed:" + Label;
+		}
+
+		[Fact]
+		public void JavaCallsReachTheOverridesWithDecodedArguments ()
+		{
+			Host.Start ();
+			var listener = new LabelListener ();
+			var java = JavaVm.Of (listener)!;
+
+			JavaVm.Call (java, "Code.(Ljava/lang/String;)V", JavaVm.NewString ("loaded"));
+			JavaVm.Call (java, "Code.(Z)V", true);
+			Assert.Equal ("loaded", listener.Label);
+			Assert.True (listener.Flag);
+			Assert.Equal ("managed:loaded", ((JavaObject) JavaVm.Call (java, "V.()Ljava/lang/String;")!).Value);
+
+			JavaVm.Call (java, "Code.(Ljava/lang/String;)V", new object? [] { null });
+			Assert.Null (listener.Label);
+		}
+
+		[Fact]
+		public void AMethodNotOverriddenRunsTheJavaClassMethod ()
+		{
+			Host.Start ();
+			var listener = new LabelListener ();
+			var context = new Context ();
+			listener.Code (context);
+			listener.Code (7);
+
+			Assert.Same (context, listener.GetContext ());
+			Assert.Equal (7, JavaVm.Of (listener)!.Fields ["code"]);
+			Assert.Same (JavaVm.Of (context), JavaVm.Call (JavaVm.Of (listener)!, "Z.()Landroid/content/Context;"));
+		}
+
+		[Fact]
+		public void TheStaticCallReturnsThePeerOfTheSdkObject ()
+		{
+			Host.Start ();
+			var shared = AdListener.Code ();
+			Assert.NotNull (shared);
+			Assert.Same (JavaVm.Of (shared), JavaVm.Of (AdListener.Code ()));
+		}
+	}
+}
