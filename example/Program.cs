@@ -23,3 +23,21 @@ var options = (RequestOptions) Java.Lang.Object.GetObject (JavaVm.NewRef (JavaVm
 HwAds.RequestOptions = options;
 Console.WriteLine ($"RequestOptions after set: {HwAds.RequestOptions} (same peer: {ReferenceEquals (options, HwAds.RequestOptions)})");
 Console.WriteLine ($"SDKVersion: {HwAds.SDKVersion}");
+
+// Java calls into managed code: the example acts as the SDK and calls back a listener subclass
+// and a callback interface that the app implements.
+var listener = new PrintingListener ();
+JavaVm.Call (JavaVm.Of (listener)!, "Code.(Ljava/lang/String;)V", JavaVm.NewString ("ad loaded"));
+listener.Code (context);
+Console.WriteLine ($"AdListener: Java reads label {((JavaObject) JavaVm.Call (JavaVm.Of (listener)!, "V.()Ljava/lang/String;")!).Value}, context kept by Java: {ReferenceEquals (context, listener.GetContext ())}");
+JavaVm.Call (JavaVm.Of (new PrintingCodeListener ())!, "Code.(I)V", 42);
+
+class PrintingListener : AdListener {
+	string? label;
+	public override void Code (string? p0) => label = p0;
+	public override string? GetLabel () => "managed " + label;
+}
+
+class PrintingCodeListener : Java.Lang.Object, ICodeIntListener {
+	public void Code (int p0) => Console.WriteLine ($"ICodeIntListener: Java called back with {p0}");
+}

@@ -51,5 +51,28 @@ namespace Galvorio.Torrelio.Ads.Tests {
 			Assert.NotNull (shared);
 			Assert.Same (JavaVm.Of (shared), JavaVm.Of (AdListener.Code ()));
 		}
+
+		class IntListener : Java.Lang.Object, ICodeIntListener {
+			public int Got;
+			public void Code (int p0) => Got = p0;
+		}
+
+		[Fact]
+		public void AManagedCallbackIsCalledBackAndAJavaOneIsWrappedInItsInvoker ()
+		{
+			Host.Start ();
+			var managed = new IntListener ();
+			JavaVm.Call (JavaVm.Of (managed)!, "Code.(I)V", 5);
+			Assert.Equal (5, managed.Got);
+
+			// The test acts as the SDK: a Java class of its own implements the interface gj.
+			JavaVm.DefineClass ("test/JavaIntListener", "java/lang/Object", "com/galvorio/torrelio/ads/gj")
+				.Method ("Code.(I)V", (self, a) => self!.Fields ["got"] = a [0]);
+			var java = JavaVm.New ("test/JavaIntListener");
+			var wrapped = Java.Lang.Object.GetObject<ICodeIntListener> (JavaVm.NewRef (java), Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			Assert.Equal ("IGjInvoker", wrapped.GetType ().Name);
+			wrapped.Code (9);
+			Assert.Equal (9, java.Fields ["got"]);
+		}
 	}
 }

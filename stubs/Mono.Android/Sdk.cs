@@ -22,6 +22,10 @@ namespace Android.Runtime.Host {
 			hwAds.StaticFields ["sdkVersion"] = JavaVm.NewString ("stand-in 1.0");
 			hwAds.Static ("getSDKVersion.()Ljava/lang/String;", (s, a) => Get (hwAds, "sdkVersion"));
 
+			// The callback interfaces that an app implements or gets from the SDK.
+			foreach (var name in new [] { "fo", "fr", "fs", "ft", "fu", "fv", "fw", "fx", "fy", "ge", "gj", "gl", "gt", "gv", "jp", "ju", "k", "mi", "n", "nd", "MediaMuteListener" })
+				JavaVm.DefineClass (Ads + name);
+
 			// AdListener (i): keeps each value it is told under a field and hands it back.
 			var listener = JavaVm.DefineClass (Ads + "i");
 			Fields (listener, ("Code.(Landroid/content/Context;)V", "context"), ("Code.(Ljava/lang/String;)V", "label"),
