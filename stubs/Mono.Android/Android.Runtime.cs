@@ -134,6 +134,7 @@ namespace Android.Runtime {
 		public static unsafe void CallVoidMethod (IntPtr handle, IntPtr methodId, JValue[] args) { fixed (JValue* p = args) Call (handle, methodId, p); }
 		public static unsafe int CallIntMethod (IntPtr handle, IntPtr methodId) => (int) Call (handle, methodId, null)!;
 		public static unsafe int CallIntMethod (IntPtr handle, IntPtr methodId, JValue* args) => (int) Call (handle, methodId, args)!;
+		public static unsafe float CallFloatMethod (IntPtr handle, IntPtr methodId) => (float) Call (handle, methodId, null)!;
 		public static unsafe bool CallBooleanMethod (IntPtr handle, IntPtr methodId) => (bool) Call (handle, methodId, null)!;
 		public static unsafe bool CallBooleanMethod (IntPtr handle, IntPtr methodId, JValue* args) => (bool) Call (handle, methodId, args)!;
 		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId) => JavaVm.NewRef ((JavaObject?) Call (handle, methodId, null));
@@ -233,6 +234,20 @@ namespace Android.Runtime {
 			if (o == null)
 				return null;
 			return ((List<object?>) o.Value!).Select (x => (T) Convert.ToManaged ((JavaObject?) x, typeof (T))!).ToList ();
+		}
+	}
+
+	public class JavaSet<T> {
+		/// <summary>A new java/util/HashSet holding the distinct items, or a zero handle for null.</summary>
+		public static IntPtr ToLocalJniHandle (ICollection<T>? items)
+		{
+			return items == null ? IntPtr.Zero : JavaVm.NewRef (JavaVm.NewSet (items.Distinct ().Select (x => Convert.ToJava (x))));
+		}
+
+		/// <summary>A managed copy of a Java set's items, or null for a zero handle.</summary>
+		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return JavaList<T>.FromJniHandle (handle, transfer);
 		}
 	}
 

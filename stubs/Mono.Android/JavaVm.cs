@@ -100,7 +100,7 @@ namespace Android.Runtime.Host {
 		{
 			var obj = new JavaClass ("java/lang/Object", null);
 			classes [obj.Name] = obj;
-			foreach (var n in new [] { "java/lang/Class", "java/lang/String", "java/lang/Number", "java/util/ArrayList", "java/lang/Enum", "java/lang/Throwable" })
+			foreach (var n in new [] { "java/lang/Class", "java/lang/String", "java/lang/Number", "java/util/ArrayList", "java/util/HashSet", "java/lang/Enum", "java/lang/Throwable" })
 				DefineClass (n);
 			DefineClass ("java/lang/Integer", "java/lang/Number");
 			DefineClass ("java/lang/Long", "java/lang/Number");
@@ -209,6 +209,11 @@ namespace Android.Runtime.Host {
 		public static JavaObject NewList (IEnumerable<JavaObject?> items)
 		{
 			return new JavaObject (GetClass ("java/util/ArrayList")) { Value = items.Cast<object?> ().ToList () };
+		}
+
+		public static JavaObject NewSet (IEnumerable<JavaObject?> items)
+		{
+			return new JavaObject (GetClass ("java/util/HashSet")) { Value = items.Cast<object?> ().ToList () };
 		}
 
 		public static JavaObject NewArray (string elementClass, JavaObject?[] items)

@@ -29,4 +29,110 @@ namespace Galvorio.Torrelio.Ads
 		void V ();
 
 	}
+
+	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/ju", DoNotGenerateAcw=true)]
+	internal class IJuInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVoidListener {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/ju", typeof (IJuInvoker));
+
+		IntPtr class_ref;
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			get { return _members; }
+		}
+
+		public static global::Galvorio.Torrelio.Ads.ICodeVoidListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.ICodeVoidListener>(handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.galvorio.torrelio.ads.ju"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IJuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_Code;
+#pragma warning disable 0169
+		static Delegate GetCodeHandler ()
+		{
+			if (cb_Code == null)
+				cb_Code = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Code);
+			return cb_Code;
+		}
+
+		static void n_Code (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Torrelio.Ads.ICodeVoidListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.ICodeVoidListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Code ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_Code;
+		public unsafe void Code ()
+		{
+			if (id_Code == IntPtr.Zero)
+				id_Code = JNIEnv.GetMethodID (class_ref, "Code", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Code);
+		}
+
+		static Delegate cb_V;
+#pragma warning disable 0169
+		static Delegate GetVHandler ()
+		{
+			if (cb_V == null)
+				cb_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_V);
+			return cb_V;
+		}
+
+		static void n_V (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Galvorio.Torrelio.Ads.ICodeVoidListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.ICodeVoidListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.V ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_V;
+		public unsafe void V ()
+		{
+			if (id_V == IntPtr.Zero)
+				id_V = JNIEnv.GetMethodID (class_ref, "V", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_V);
+		}
+
+	}
 }
