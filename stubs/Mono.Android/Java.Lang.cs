@@ -94,6 +94,10 @@ namespace Java.Lang {
 				var t = Resolve (o.Class, type);
 				return Activator.CreateInstance (t, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				// The peer's constructor threw (an invoker refusing another Java type): pass it on as is.
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
 			} finally {
 				JNIEnv.Release (handle, transfer);
 			}
