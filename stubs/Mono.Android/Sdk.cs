@@ -40,6 +40,48 @@ namespace Android.Runtime.Host {
 			listener.Method ("I.()Lcom/galvorio/torrelio/ads/RequestOptions;", (s, a) => Get (s!, "requestOptions"));
 			var shared = JavaVm.New (Ads + "i");
 			listener.Static ("Code.()Lcom/galvorio/torrelio/ads/i;", (s, a) => shared);
+
+			// Listener and slot base classes whose Java methods are hooks: each keeps what it was given.
+			string[] view = { "B.()V", "C.()V", "Code.(Landroid/view/View;)V", "F.()Ljava/lang/String;", "I.(Landroid/view/View;)V", "V.(Landroid/view/View;)V", "Z.()V" };
+			Ready (Hooks ("ha", view), "Code.()Z");
+			Hooks ("he", view);
+			Ready (Hooks ("hk", "B.()V", "Code.(F)V", "Code.(FZ)V", "Code.(Lcom/galvorio/torrelio/ads/ih;)V", "LowerB.()V", "LowerC.()V", "V.()V",
+				"V.(F)V", "V.(Z)V", "a.()V", "d.()V", "e.()V", "f.()V"), "C.()Z");
+			Hooks ("gz", "B.()V", "C.()V", "Code.(F)V", "Code.(FZ)V", "Code.(Landroid/view/View;)V", "Code.(Lcom/galvorio/torrelio/ads/if;)V",
+				"Code.(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/AdContentData;Lcom/galvorio/torrelio/ads/gv;Z)V",
+				"Code.(Lcom/galvorio/torrelio/ads/ih;)V", "Code.(Z)V", "D.()V", "F.()Ljava/lang/String;", "I.()V", "I.(Landroid/view/View;)V", "L.()V",
+				"LowerB.()V", "LowerC.()V", "LowerD.()V", "LowerF.()V", "V.(F)V", "V.(Landroid/view/View;)V", "V.(Z)V", "Z.()V", "a.()V", "e.()V");
+			Hooks ("hf", "V.()V");
+			JavaVm.DefineClass (Ads + "hd");
+			Ready (Hooks ("hc", "Code.(Lcom/galvorio/torrelio/ads/if;)V", "D.()V", "L.()V", "V.()V"), "Code.()Z").Super = JavaVm.GetClass (Ads + "hd");
+			foreach (var name in new [] { "if", "ih", "fq", "gm" })
+				JavaVm.DefineClass (Ads + name);
+
+			// HandlerBase (fh) hands back the result it is given; AdCodeRelay (fm) relays the result it was made with.
+			JavaVm.DefineClass (Ads + "fh", "java/lang/Object", Ads + "fo")
+				.Method ("Code.(Lcom/galvorio/torrelio/ads/fo;)Lcom/galvorio/torrelio/ads/fo;", (s, a) => a [0]);
+			JavaVm.DefineClass (Ads + "fm", Ads + "fh")
+				.Method ("<init>.(Lcom/galvorio/torrelio/ads/fo;)V", (s, a) => s!.Fields ["result"] = a [0])
+				.Method ("Code.(Ljava/lang/String;Ljava/lang/String;)Lcom/galvorio/torrelio/ads/fo;", (s, a) => Get (s!, "result"))
+				.Method ("Code.(Lcom/galvorio/torrelio/ads/fq;ILjava/lang/String;)V", (s, a) => s!.Fields ["Code.(Lcom/galvorio/torrelio/ads/fq;ILjava/lang/String;)V"] = a);
+		}
+
+		/// <summary>
+		/// A class whose methods are hooks: a void method keeps its argument (or its arguments, or
+		/// true when it has none) under its id; a method that returns hands back what is kept under its id.
+		/// </summary>
+		static JavaClass Hooks (string name, params string[] ids)
+		{
+			var c = JavaVm.DefineClass (Ads + name);
+			foreach (var id in ids)
+				c.Method (id, id.EndsWith (")V") ? (s, a) => s!.Fields [id] = a.Length == 0 ? true : a.Length == 1 ? a [0] : a : (s, a) => Get (s!, id));
+			return c;
+		}
+
+		/// <summary>A static boolean: whether the SDK was told it is ready (the "ready" field set to true).</summary>
+		static JavaClass Ready (JavaClass c, string id)
+		{
+			return c.Static (id, (s, a) => Get (c, "ready") is true);
 		}
 
 		/// <summary>Instance setters that keep their one argument under a field name.</summary>
