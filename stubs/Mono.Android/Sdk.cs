@@ -64,15 +64,32 @@ namespace Android.Runtime.Host {
 				.Method ("<init>.(Lcom/galvorio/torrelio/ads/fo;)V", (s, a) => s!.Fields ["result"] = a [0])
 				.Method ("Code.(Ljava/lang/String;Ljava/lang/String;)Lcom/galvorio/torrelio/ads/fo;", (s, a) => Get (s!, "result"))
 				.Method ("Code.(Lcom/galvorio/torrelio/ads/fq;ILjava/lang/String;)V", (s, a) => s!.Fields ["Code.(Lcom/galvorio/torrelio/ads/fq;ILjava/lang/String;)V"] = a);
+
+			// The SDK's settings object (IHiAd): keeps each setting it is told; its getters hand them back.
+			const string Inter = "com/galvorio/ralvilin/ad/inter/";
+			JavaVm.DefineClass (Inter + "IHiAd");
+			JavaVm.DefineClass ("com/galvorio/ralvilin/ad/inter/listeners/AppDownloadListener");
+			var hiAd = Keep (JavaVm.DefineClass (Inter + "HiAd", "java/lang/Object", Inter + "IHiAd"),
+				"setAppInstalledNotify.(Z)V", "setRequestConfiguration.(Lcom/galvorio/torrelio/ads/RequestOptions;)V", "enableSharePd.(Z)V",
+				"enableUserInfo.(Z)V", "initGrs.(Ljava/lang/String;)V", "initGrs.(Ljava/lang/String;Ljava/lang/String;)V", "initLog.(ZI)V",
+				"initLog.(ZILjava/lang/String;)V", "onBackground.()V", "onForeground.()V",
+				"setAppDownloadListener.(Lcom/galvorio/ralvilin/ad/inter/listeners/AppDownloadListener;)V", "setAppMuted.(Z)V", "setAppVolume.(F)V",
+				"setApplicationCode.(Ljava/lang/String;)V", "setBrand.(I)V", "setConsent.(Ljava/lang/String;)V", "setCountryCode.(Ljava/lang/String;)V",
+				"setMultiMediaPlayingManager.(Lcom/galvorio/ralvilin/ad/media/IMultiMediaPlayingManager;)V");
+			hiAd.Method ("isAppInstalledNotify.()Z", (s, a) => Get (s!, "setAppInstalledNotify.(Z)V") ?? false)
+				.Method ("isEnableUserInfo.()Z", (s, a) => Get (s!, "enableUserInfo.(Z)V") ?? false)
+				.Method ("isNewProcess.()Z", (s, a) => false)
+				.Method ("getRequestConfiguration.()Lcom/galvorio/torrelio/ads/RequestOptions;", (s, a) => Get (s!, "setRequestConfiguration.(Lcom/galvorio/torrelio/ads/RequestOptions;)V"));
 		}
 
 		/// <summary>
 		/// A class whose methods are hooks: a void method keeps its argument (or its arguments, or
 		/// true when it has none) under its id; a method that returns hands back what is kept under its id.
 		/// </summary>
-		static JavaClass Hooks (string name, params string[] ids)
+		static JavaClass Hooks (string name, params string[] ids) => Keep (JavaVm.DefineClass (Ads + name), ids);
+
+		static JavaClass Keep (JavaClass c, params string[] ids)
 		{
-			var c = JavaVm.DefineClass (Ads + name);
 			foreach (var id in ids)
 				c.Method (id, id.EndsWith (")V") ? (s, a) => s!.Fields [id] = a.Length == 0 ? true : a.Length == 1 ? a [0] : a : (s, a) => Get (s!, id));
 			return c;

@@ -77,5 +77,46 @@ namespace Galvorio.Ralvilin.Ad.Inter {
 
 		[Register ("setMultiMediaPlayingManager", "(Lcom/galvorio/ralvilin/ad/media/IMultiMediaPlayingManager;)V", "GetSetMultiMediaPlayingManager_Lcom_galvorio_ralvilin_ad_media_IMultiMediaPlayingManager_Handler:Galvorio.Ralvilin.Ad.Inter.IHiAdInvoker, Galvorio.Torrelio.AdsBase")]
 		void SetMultiMediaPlayingManager (global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager p0);
+
+		// The download listener's events: the first handler creates the implementor and hands it to
+		// SetAppDownloadListener; removing the last one sets no listener.
+		private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<IHiAd, global::Galvorio.Ralvilin.Ad.Inter.Listeners.IAppDownloadListenerImplementor> __appDownloadImplementors = new ();
+
+		event EventHandler<global::Galvorio.Ralvilin.Ad.Inter.Listeners.CodeEventArgs> Code {
+			add { __AddAppDownloadHandler (__h => __h.CodeHandler += value); }
+			remove { __RemoveAppDownloadHandler (__h => __h.CodeHandler -= value); }
+		}
+
+		event EventHandler<global::Galvorio.Ralvilin.Ad.Inter.Listeners.AppInfoCodeEventArgs> AppInfoCodeHandler {
+			add { __AddAppDownloadHandler (__h => __h.AppInfoCodeHandlerHandler += value); }
+			remove { __RemoveAppDownloadHandler (__h => __h.AppInfoCodeHandlerHandler -= value); }
+		}
+
+		event EventHandler<global::Galvorio.Ralvilin.Ad.Inter.Listeners.AppDownloadListenerCodeHandlerEventArgs> AppDownloadListenerCodeHandler {
+			add { __AddAppDownloadHandler (__h => __h.AppDownloadListenerCodeHandlerHandler += value); }
+			remove { __RemoveAppDownloadHandler (__h => __h.AppDownloadListenerCodeHandlerHandler -= value); }
+		}
+
+		private void __AddAppDownloadHandler (Action<global::Galvorio.Ralvilin.Ad.Inter.Listeners.IAppDownloadListenerImplementor> change)
+		{
+			if (!__appDownloadImplementors.TryGetValue (this, out var __h)) {
+				__h = new global::Galvorio.Ralvilin.Ad.Inter.Listeners.IAppDownloadListenerImplementor (this);
+				__appDownloadImplementors.Add (this, __h);
+				SetAppDownloadListener (__h);
+			}
+			change (__h);
+		}
+
+		private void __RemoveAppDownloadHandler (Action<global::Galvorio.Ralvilin.Ad.Inter.Listeners.IAppDownloadListenerImplementor> change)
+		{
+			if (!__appDownloadImplementors.TryGetValue (this, out var __h))
+				return;
+			change (__h);
+			if (global::Galvorio.Ralvilin.Ad.Inter.Listeners.IAppDownloadListenerImplementor.__IsEmpty (__h)) {
+				__appDownloadImplementors.Remove (this);
+				SetAppDownloadListener (null);
+				__h.Dispose ();
+			}
+		}
 	}
 }
