@@ -80,6 +80,36 @@ namespace Android.Runtime.Host {
 				.Method ("isEnableUserInfo.()Z", (s, a) => Get (s!, "enableUserInfo.(Z)V") ?? false)
 				.Method ("isNewProcess.()Z", (s, a) => false)
 				.Method ("getRequestConfiguration.()Lcom/galvorio/torrelio/ads/RequestOptions;", (s, a) => Get (s!, "setRequestConfiguration.(Lcom/galvorio/torrelio/ads/RequestOptions;)V"));
+
+			// Consent and statistics beans: each property keeps the value it is set to.
+			const string Bean = Ads + "consent/bean/", S = "Ljava/lang/String;", L = "Ljava/util/List;";
+			Beans (Bean + "ConsentSyncReq", "accessToken:" + S, "adProviderIds:" + L, "consentStatus:I", "deviceId:" + S, "deviceIdType:I",
+				"pkgName:" + S, "sdkversion:" + S, "timestamp:Ljava/lang/Long;")
+				// The one List parameter can only be the provider ids; the int and the String are kept as given.
+				.Method ("<init>.(Ljava/util/List;ILjava/lang/String;)V", (s, a) => (s!.Fields ["adProviderIds"], s.Fields ["<init>"]) = (a [0], a));
+			Beans (Bean + "ConsentSyncRsp", "adProviderIds:" + L, "consentStatus:I", "retcode:I", "timestamp:Ljava/lang/Long;");
+			Beans (Bean + "network/ApiStatisticsReq", "apiName:" + S, "callTime:J", "costTime:J", "params:" + S, "result:I", "resultCode:I", "service:" + S);
+			Beans (Bean + "network/ApiStatisticsRsp", "retcode:I");
+			Beans (Bean + "network/ConfirmResultReq", "caches:" + L);
+			Beans (Bean + "network/ConfirmResultRsp", "retcode:I");
+			Beans (Bean + "network/ConsentConfigReq", "consentVersion:" + S, "countryCode:" + S, "debugFlag:Ljava/lang/Integer;", "langCode:" + S, "pkgName:" + S);
+		}
+
+		/// <summary>
+		/// A bean: each property "name:T" (T its JNI type) gets setName.(T)V, which keeps the value, and
+		/// getName.()T, which hands it back (a primitive's zero until it is set).
+		/// </summary>
+		static JavaClass Beans (string name, params string[] properties)
+		{
+			var c = JavaVm.DefineClass (name);
+			foreach (var p in properties) {
+				var (field, type) = (p.Substring (0, p.IndexOf (':')), p.Substring (p.IndexOf (':') + 1));
+				var cap = char.ToUpperInvariant (field [0]) + field.Substring (1);
+				object? zero = type switch { "I" => 0, "J" => 0L, "Z" => false, "F" => 0f, _ => null };
+				c.Method ("set" + cap + ".(" + type + ")V", (s, a) => s!.Fields [field] = a [0]);
+				c.Method ("get" + cap + ".()" + type, (s, a) => Get (s!, field) ?? zero);
+			}
+			return c;
 		}
 
 		/// <summary>
