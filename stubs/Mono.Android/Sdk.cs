@@ -93,6 +93,62 @@ namespace Android.Runtime.Host {
 			Beans (Bean + "network/ConfirmResultReq", "caches:" + L);
 			Beans (Bean + "network/ConfirmResultRsp", "retcode:I");
 			Beans (Bean + "network/ConsentConfigReq", "consentVersion:" + S, "countryCode:" + S, "debugFlag:Ljava/lang/Integer;", "langCode:" + S, "pkgName:" + S);
+
+			RegisterDownloadAndMedia (hiAd);
+		}
+
+		static void RegisterDownloadAndMedia (JavaClass hiAd)
+		{
+			const string Download = "com/galvorio/ralvilin/ad/download/", Data = "com/galvorio/ralvilin/ad/inter/data/", Media = "com/galvorio/ralvilin/ad/media/";
+			const string S = "Ljava/lang/String;", Id = "(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/d;)";
+			foreach (var name in new [] { Data + "AppInfo", Data + "AdContentData", Data + "d", Data + "m", Media + "b", "com/galvorio/ralvilin/ad/media/IMultiMediaPlayingManager" })
+				JavaVm.DefineClass (name);
+			Enum (Download + "app/j", "a", "B", "C", "Code", "D", "F", "I", "L", "S", "V", "Z");
+
+			// DownloadTask: a setter keeps its value under its name and type; the getter of that name
+			// hands back the value of its own type (an int widened to a long), or zero.
+			var task = JavaVm.DefineClass (Download + "DownloadTask");
+			foreach (var (n, t) in new [] { ("Code", "Z"), ("Code", "I"), ("Code", S), ("Code", "J"), ("I", "I"), ("V", "I"), ("V", S), ("V", "J"), ("Z", "I") })
+				task.Method (n + ".(" + t + ")V", (s, a) => s!.Fields [n + t] = a [0]);
+			foreach (var (n, t) in new [] { ("B", "I"), ("C", "I"), ("Code", S), ("D", "I"), ("F", S), ("I", "J"), ("S", "I"), ("V", S), ("Z", "J") })
+				task.Method (n + ".()" + t, (s, a) => Get (s!, n + t) ?? (t == "J" && Get (s!, n + "I") is int i ? (long) i : Zero (t)));
+			JavaVm.DefineClass (Download + "d");
+			JavaVm.DefineClass ("com/galvorio/ralvilin/ad/constant/AgdDownloadSource");
+
+			// AppDownloadHelper (i) keeps the Context and AppInfo it is handed; DownloadChecker (g) keeps
+			// what it checks and answers with the flag it was given.
+			var helper = JavaVm.DefineClass (Download + "app/i");
+			helper.Static ("Code.(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/AppInfo;)V", (s, a) => {
+				helper.StaticFields ["context"] = a [0];
+				return helper.StaticFields ["appInfo"] = a [1];
+			});
+			JavaVm.DefineClass (Download + "app/g").Method ("Code.(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/AppInfo;Lcom/galvorio/ralvilin/ad/inter/data/AdContentData;Ljava/lang/Integer;Z)Z",
+				(s, a) => (s!.Fields ["checked"] = a) is object? [] args ? args [4] : null);
+
+			// The download manager: per ID, the state kept on the ID and the count it was last told.
+			var manager = Keep (JavaVm.DefineClass ("com/galvorio/ralvilin/ad/inter/listeners/AppDownloadManager", "java/lang/Object", "com/galvorio/ralvilin/ad/inter/listeners/IAppDownloadManager"),
+				"I." + Id + "V", "Z." + Id + "V");
+			manager.Method ("Code.(I)V", (s, a) => s!.Fields ["count"] = a [0])
+				.Method ("Code.(Ljava/lang/Integer;)V", (s, a) => s!.Fields ["count"] = ((JavaObject?) a [0])?.Value)
+				.Method ("B." + Id + "Lcom/galvorio/ralvilin/ad/download/app/j;", (s, a) => Get ((JavaObject) a [1]!, "state"));
+			foreach (var id in new [] { "C." + Id + "I", "V." + Id + "I", "Code." + Id + "I", "Code.(Landroid/content/Context;Landroid/view/View;Lcom/galvorio/ralvilin/ad/inter/data/d;)I" })
+				manager.Method (id, (s, a) => Get (s!, "count") ?? 0);
+			var managerObject = JavaVm.New ("com/galvorio/ralvilin/ad/inter/listeners/AppDownloadManager");
+			hiAd.Method ("getAppDownloadManager.()Lcom/galvorio/ralvilin/ad/inter/listeners/IAppDownloadManager;", (s, a) => managerObject);
+
+			// Media: PlayingManager (d), one per stand-in, keeps the Context it was got for and each call;
+			// MediaProbe (c) hands back what it was told, VolumeProbe (hp) the volume kept on the AudioManager.
+			var playing = Keep (JavaVm.DefineClass (Media + "d"), "Code.(L" + Media + "b;)V", "Code.(" + S + "L" + Media + "b;)V", "I.(" + S + "L" + Media + "b;)V",
+				"V.(L" + Media + "b;)V", "V.(" + S + "L" + Media + "b;)V", "Z.(" + S + "L" + Media + "b;)V");
+			var playingObject = JavaVm.New (Media + "d");
+			playing.Static ("Code.(Landroid/content/Context;)L" + Media + "d;", (s, a) => {
+				playingObject.Fields ["context"] = a [0];
+				return playingObject;
+			});
+			Keep (JavaVm.DefineClass (Media + "c"), "Code.()Z", "V.()I");
+			JavaVm.DefineClass (Media + "a");
+			JavaVm.DefineClass (Ads + "hp").Static ("Code.(Landroid/media/AudioManager;Z)F",
+				(s, a) => a [0] is JavaObject audio ? Get (audio, "volume") ?? 0f : 0f);
 		}
 
 		/// <summary>
@@ -105,10 +161,33 @@ namespace Android.Runtime.Host {
 			foreach (var p in properties) {
 				var (field, type) = (p.Substring (0, p.IndexOf (':')), p.Substring (p.IndexOf (':') + 1));
 				var cap = char.ToUpperInvariant (field [0]) + field.Substring (1);
-				object? zero = type switch { "I" => 0, "J" => 0L, "Z" => false, "F" => 0f, _ => null };
 				c.Method ("set" + cap + ".(" + type + ")V", (s, a) => s!.Fields [field] = a [0]);
-				c.Method ("get" + cap + ".()" + type, (s, a) => Get (s!, field) ?? zero);
+				c.Method ("get" + cap + ".()" + type, (s, a) => Get (s!, field) ?? Zero (type));
 			}
+			return c;
+		}
+
+		/// <summary>The zero of a JNI primitive type, null for an object type.</summary>
+		static object? Zero (string type) => type switch { "I" => 0, "J" => 0L, "Z" => false, "F" => 0f, _ => null };
+
+		/// <summary>A Java enum: one constant per name, in order, as static fields; values() and valueOf(name) as Java's.</summary>
+		static JavaClass Enum (string name, params string[] constants)
+		{
+			var c = JavaVm.DefineClass (name, "java/lang/Enum");
+			var all = new JavaObject [constants.Length];
+			for (int i = 0; i < all.Length; i++) {
+				all [i] = new JavaObject (c);
+				all [i].Fields ["name"] = constants [i];
+				all [i].Fields ["ordinal"] = i;
+				c.StaticFields [constants [i]] = all [i];
+			}
+			c.Static ("values.()[L" + name + ";", (s, a) => JavaVm.NewArray (name, (JavaObject?[]) all.Clone ()));
+			c.Static ("valueOf.(Ljava/lang/String;)L" + name + ";", (s, a) => {
+				if (a [0] is not JavaObject text)
+					throw new JavaException ("java/lang/NullPointerException", "Name is null");
+				return Array.Find (all, o => (string?) o.Fields ["name"] == (string?) text.Value)
+					?? throw new JavaException ("java/lang/IllegalArgumentException", "No enum constant " + name.Replace ('/', '.') + "." + text.Value);
+			});
 			return c;
 		}
 
@@ -121,7 +200,7 @@ namespace Android.Runtime.Host {
 		static JavaClass Keep (JavaClass c, params string[] ids)
 		{
 			foreach (var id in ids)
-				c.Method (id, id.EndsWith (")V") ? (s, a) => s!.Fields [id] = a.Length == 0 ? true : a.Length == 1 ? a [0] : a : (s, a) => Get (s!, id));
+				c.Method (id, id.EndsWith (")V") ? (s, a) => s!.Fields [id] = a.Length == 0 ? true : a.Length == 1 ? a [0] : a : (s, a) => Get (s!, id) ?? Zero (id.Substring (id.IndexOf (')') + 1)));
 			return c;
 		}
 
