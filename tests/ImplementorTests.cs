@@ -39,14 +39,18 @@ namespace Galvorio.Torrelio.Ads.Tests {
 		}
 
 		[Fact]
-		public void RemovingTheLastHandlerSetsNoListener ()
+		public void TheStateEventGetsTheEnumConstantAndRemovingTheLastHandlerSetsNoListener ()
 		{
 			Host.Start ();
 			var java = JavaVm.New ("com/galvorio/ralvilin/ad/inter/HiAd");
 			var hiAd = Java.Lang.Object.GetObject<IHiAd> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
-			EventHandler<CodeEventArgs> onCode = (s, e) => { };
+			CodeEventArgs? got = null;
+			EventHandler<CodeEventArgs> onCode = (s, e) => got = e;
 			hiAd.Code += onCode;
-			Assert.NotNull (java.Fields [Listener]);
+			JavaVm.Call ((JavaObject) java.Fields [Listener]!, "Code.(Lcom/galvorio/ralvilin/ad/download/app/j;Lcom/galvorio/ralvilin/ad/inter/data/AppInfo;)V",
+				JavaVm.Of (Galvorio.Ralvilin.Ad.Download.App.AppDownloadState.C), null);
+			Assert.Same (Galvorio.Ralvilin.Ad.Download.App.AppDownloadState.C, got!.App);
+			Assert.Null (got.AppInfo);
 			hiAd.Code -= onCode;
 			Assert.Null (java.Fields [Listener]);
 		}

@@ -101,7 +101,8 @@ namespace Android.Runtime.Host {
 		{
 			const string Download = "com/galvorio/ralvilin/ad/download/", Data = "com/galvorio/ralvilin/ad/inter/data/", Media = "com/galvorio/ralvilin/ad/media/";
 			const string S = "Ljava/lang/String;", Id = "(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/d;)";
-			foreach (var name in new [] { Data + "AppInfo", Data + "AdContentData", Data + "d", Data + "m", Media + "b", "com/galvorio/ralvilin/ad/media/IMultiMediaPlayingManager" })
+			foreach (var name in new [] { Data + "AppInfo", Data + "AdContentData", Data + "d", Data + "m", Media + "b", "com/galvorio/ralvilin/ad/media/IMultiMediaPlayingManager",
+				"com/galvorio/ralvilin/ad/inter/listeners/IAppDownloadManager" })
 				JavaVm.DefineClass (name);
 			Enum (Download + "app/j", "a", "B", "C", "Code", "D", "F", "I", "L", "S", "V", "Z");
 
