@@ -32,6 +32,32 @@ listener.Code (context);
 Console.WriteLine ($"AdListener: Java reads label {((JavaObject) JavaVm.Call (JavaVm.Of (listener)!, "V.()Ljava/lang/String;")!).Value}, context kept by Java: {ReferenceEquals (context, listener.GetContext ())}");
 JavaVm.Call (JavaVm.Of (new PrintingCodeListener ())!, "Code.(I)V", 42);
 
+// Consent beans: the app fills a request and reads it back from its Java object.
+var sync = new Galvorio.Torrelio.Ads.Consent.Bean.ConsentSyncReq (new[] { "provider-1" }, 1, "example") { ConsentStatus = 2, PkgName = "com.example" };
+Console.WriteLine ($"ConsentSyncReq: providers={string.Join (",", sync.AdProviderIds!)} status={sync.ConsentStatus} pkg={sync.PkgName}");
+
+// IHiAd: the SDK's settings object, as the SDK hands it out; its download listener reports to events.
+var hiAd = Java.Lang.Object.GetObject<Galvorio.Ralvilin.Ad.Inter.IHiAd> (JavaVm.NewRef (JavaVm.New ("com/galvorio/ralvilin/ad/inter/HiAd")), Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+hiAd.EnableUserInfo (true);
+hiAd.AppDownloadListenerCodeHandler += (s, e) => Console.WriteLine ($"AppDownloadListener: the SDK reported {e.Message}");
+Console.WriteLine ($"IHiAd: user info enabled={hiAd.IsEnableUserInfo}");
+var sdkSide = JavaVm.Of ((Java.Lang.Object) hiAd)!.Fields ["setAppDownloadListener.(Lcom/galvorio/ralvilin/ad/inter/listeners/AppDownloadListener;)V"];
+JavaVm.Call ((JavaObject) sdkSide!, "Code.(Ljava/lang/String;)V", JavaVm.NewString ("download started"));
+
+// App download: the enum, a task and the SDK's manager.
+var task = new Galvorio.Ralvilin.Ad.Download.DownloadTask ();
+task.SetTextCode ("https://example.invalid/app.apk");
+task.SetIntI (Galvorio.Ralvilin.Ad.Download.DownloadStatus.StateTwo);
+Console.WriteLine ($"DownloadTask: {task.GetTextCode ()} status={task.GetLongI ()}; states: {Galvorio.Ralvilin.Ad.Download.App.AppDownloadState.Values ().Length}");
+hiAd.AppDownloadManager.Code (3);
+var id = Java.Lang.Object.GetObject<Galvorio.Ralvilin.Ad.Inter.Data.ID> (JavaVm.NewRef (JavaVm.New ("com/galvorio/ralvilin/ad/inter/data/d")), Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+Console.WriteLine ($"AppDownloadManager: count for an ID={hiAd.AppDownloadManager.C (context, id)}");
+
+// Media: the playing manager for a Context and the volume probe.
+var playing = Galvorio.Ralvilin.Ad.Media.PlayingManager.GetInstance (context);
+playing.BindListener ("video", null);
+Console.WriteLine ($"PlayingManager: same for the context={ReferenceEquals (playing, Galvorio.Ralvilin.Ad.Media.PlayingManager.GetInstance (context))}, volume={VolumeProbe.GetVolume (new Android.Media.AudioManager (), false)}");
+
 class PrintingListener : AdListener {
 	string? label;
 	public override void Code (string? p0) => label = p0;

@@ -139,7 +139,7 @@ namespace Android.Runtime.Host {
 
 			// Media: PlayingManager (d), one per stand-in, keeps the Context it was got for and each call;
 			// MediaProbe (c) hands back what it was told, VolumeProbe (hp) the volume kept on the AudioManager.
-			var playing = Keep (JavaVm.DefineClass (Media + "d"), "Code.(L" + Media + "b;)V", "Code.(" + S + "L" + Media + "b;)V", "I.(" + S + "L" + Media + "b;)V",
+			var playing = Keep (JavaVm.DefineClass (Media + "d", "java/lang/Object", Media + "IMultiMediaPlayingManager"), "Code.(L" + Media + "b;)V", "Code.(" + S + "L" + Media + "b;)V", "I.(" + S + "L" + Media + "b;)V",
 				"V.(L" + Media + "b;)V", "V.(" + S + "L" + Media + "b;)V", "Z.(" + S + "L" + Media + "b;)V");
 			var playingObject = JavaVm.New (Media + "d");
 			playing.Static ("Code.(Landroid/content/Context;)L" + Media + "d;", (s, a) => {
