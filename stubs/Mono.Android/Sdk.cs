@@ -1,6 +1,7 @@
 // Stand-in for the Java side of the ad SDK: a plain ad service that keeps what it is given and
 // hands it back, builds enum constants and calls back the listeners it was given. No canned answers.
 using System;
+using System.Linq;
 
 namespace Android.Runtime.Host {
 
@@ -95,6 +96,123 @@ namespace Android.Runtime.Host {
 			Beans (Bean + "network/ConsentConfigReq", "consentVersion:" + S, "countryCode:" + S, "debugFlag:Ljava/lang/Integer;", "langCode:" + S, "pkgName:" + S);
 
 			RegisterDownloadAndMedia (hiAd);
+			RegisterHelpers ();
+		}
+
+		static void RegisterHelpers ()
+		{
+			const string S = "Ljava/lang/String;";
+			// AdsCodeHelper (lv): text helpers hand the text back; the others do what their names say.
+			var code = JavaVm.DefineClass (Ads + "lv");
+			foreach (var id in new [] { "B.(" + S + ")" + S, "C.(" + S + ")" + S, "I.(" + S + ")" + S, "V.(" + S + ")" + S })
+				code.Static (id, (s, a) => a [0]);
+			code.Static ("Code.(Ljava/lang/String;Landroid/content/Context;)" + S, (s, a) => a [0])
+				.Static ("Code.(Landroid/content/Context;J)" + S, (s, a) => JavaVm.NewString (a [1]!.ToString ()))
+				.Static ("Code.(Landroid/os/Bundle;)" + S, (s, a) => JavaVm.NewString (Text ((JavaObject?) a [0])))
+				.Static ("V.(Ljava/lang/Object;)" + S, (s, a) => JavaVm.NewString (Text ((JavaObject?) a [0])))
+				.Static ("Code.(" + S + ")Z", (s, a) => string.IsNullOrEmpty (Text ((JavaObject?) a [0])))
+				.Static ("Z.(" + S + ")Z", (s, a) => bool.TryParse (Text ((JavaObject?) a [0]), out var b) && b)
+				.Static ("Code.(" + S + "J)J", (s, a) => long.TryParse (Text ((JavaObject?) a [0]), out var l) ? l : a [1])
+				.Static ("S.(" + S + ")Ljava/lang/Integer;", (s, a) => int.TryParse (Text ((JavaObject?) a [0]), out var i) ? JavaVm.Box (i) : null)
+				.Static ("Code.(Ljava/util/List;" + S + ")" + S, (s, a) => a [0] is JavaObject list
+					? JavaVm.NewString (string.Join (Text ((JavaObject?) a [1]), ((System.Collections.Generic.List<object?>) list.Value!).Select (x => Text ((JavaObject?) x))))
+					: throw new JavaException ("java/lang/NullPointerException", "list is null"))
+				// String.format: each %s or %d takes the text of the next argument.
+				.Static ("Code.(Landroid/content/Context;I" + S + "[Ljava/lang/Object;)" + S, (s, a) => {
+					var args = (JavaObject?[]?) ((JavaObject?) a [3])?.Value ?? Array.Empty<JavaObject?> ();
+					int next = 0;
+					return JavaVm.NewString (System.Text.RegularExpressions.Regex.Replace (Text ((JavaObject?) a [2]) ?? "", "%[sd]",
+						m => next < args.Length ? Text (args [next++]) ?? "null" : throw new JavaException ("java/util/MissingFormatArgumentException", m.Value)));
+				});
+			// StringCodeHelper (md) hands the text back.
+			JavaVm.DefineClass (Ads + "md").Static ("Code.(" + S + ")" + S, (s, a) => a [0]);
+
+			// RunnableCodeHelper (mb): runs a Runnable now, or after its delay on a timer; Code(tag)
+			// cancels the runs still pending under that tag.
+			var runner = JavaVm.DefineClass (Ads + "mb");
+			var pending = new System.Collections.Generic.List<(string? tag, System.Threading.Timer timer)> ();
+			void Post (object? runnable, object? tag, long delay)
+			{
+				var r = runnable as JavaObject ?? throw new JavaException ("java/lang/NullPointerException", "runnable is null");
+				var name = Text ((JavaObject?) tag);
+				runner.StaticFields ["last"] = new object? [] { r, name, delay };
+				if (delay <= 0) {
+					JavaVm.Call (r, "run.()V");
+					return;
+				}
+				System.Threading.Timer? timer = null;
+				timer = new System.Threading.Timer (_ => {
+					lock (pending)
+						if (pending.RemoveAll (p => p.timer == timer) == 0)
+							return;
+					JavaVm.Call (r, "run.()V");
+				});
+				lock (pending)
+					pending.Add ((name, timer));
+				timer.Change (delay, System.Threading.Timeout.Infinite);
+			}
+			runner.Static ("Code.(Ljava/lang/Runnable;)V", (s, a) => { Post (a [0], null, 0); return null; })
+				.Static ("Code.(Ljava/lang/Runnable;" + S + ")V", (s, a) => { Post (a [0], a [1], 0); return null; })
+				.Static ("Code.(Ljava/lang/Runnable;" + S + "J)V", (s, a) => { Post (a [0], a [1], (long) a [2]!); return null; })
+				.Static ("Code.(Ljava/lang/Runnable;J)V", (s, a) => { Post (a [0], null, (long) a [1]!); return null; })
+				.Static ("Code.(" + S + ")V", (s, a) => {
+					lock (pending)
+						foreach (var p in pending.FindAll (p => p.tag == Text ((JavaObject?) a [0]))) {
+							p.timer.Dispose ();
+							pending.Remove (p);
+						}
+					return null;
+				});
+
+			// AdsHelper (hr) keeps the Context it was made with; AdKind (ht) is an enum.
+			var adsHelper = JavaVm.DefineClass (Ads + "hr");
+			adsHelper.Method ("<init>.(Landroid/content/Context;)V", (s, a) => adsHelper.StaticFields ["context"] = s!.Fields ["context"] = a [0])
+				.Static ("Code.()Z", (s, a) => Get (adsHelper, "context") != null);
+			Ready (Enum (Ads + "ht", "B", "I", "V", "Z"), "Code.()Z");
+
+			// ObserverBridge (fc) keeps its values as DownloadTask does; ObserverFactory (fd) hands back the bridge it was given.
+			Slots (JavaVm.DefineClass (Ads + "fc"), new [] { ("Code", "Z"), ("Code", "I"), ("Code", S), ("V", "Z"), ("V", "I"), ("V", S) },
+				new [] { ("B", "I"), ("C", S), ("Code", "I"), ("I", "Z"), ("V", S), ("Z", "Z") });
+			var factory = JavaVm.DefineClass (Ads + "fd");
+			factory.Static ("Code.(Lcom/galvorio/torrelio/ads/fc;)V", (s, a) => factory.StaticFields ["bridge"] = a [0])
+				.Static ("Code.()Lcom/galvorio/torrelio/ads/fc;", (s, a) => Get (factory, "bridge"));
+
+			// ReceiverBridge (fe): one per Context, keeping the receiver it is handed and its calls.
+			var receiver = Hooks ("fe", "Code.()V", "Code.(Landroid/content/BroadcastReceiver;)V", "V.()V");
+			receiver.Static ("Code.(Landroid/content/Context;)Lcom/galvorio/torrelio/ads/fe;", (s, a) => {
+				var context = (JavaObject) a [0]!;
+				if (Get (context, "receiverBridge") is not JavaObject bridge)
+					context.Fields ["receiverBridge"] = bridge = JavaVm.New (Ads + "fe");
+				return bridge;
+			});
+
+			// AdCodeProvider (fk) keeps what it is told; AdCodeSink (fl), a HandlerBase, is one shared
+			// object that keeps its calls and is its own result; AdCodeTypeBase (fn) names its type codes.
+			Hooks ("fk", "Code.()Lcom/galvorio/torrelio/ads/fo;", "Code.(I)Z", "Code.(I" + S + S + ")V", "Code.(I" + S + S + "Ljava/lang/Throwable;)V",
+				"Code.(I" + S + "Ljava/lang/Throwable;)V", "Code.(" + S + S + ")V", "V.(I" + S + S + ")V");
+			var sink = Keep (JavaVm.DefineClass (Ads + "fl", Ads + "fh"), "Code.(Lcom/galvorio/torrelio/ads/fq;I" + S + ")V");
+			var sinkObject = JavaVm.New (Ads + "fl");
+			sink.Method ("Code.(" + S + S + ")Lcom/galvorio/torrelio/ads/fo;", (s, a) => s)
+				.Static ("Code.()Lcom/galvorio/torrelio/ads/fo;", (s, a) => sinkObject);
+			var types = new [] { ("I", 5), ("V", 4), ("Z", 6) };
+			JavaVm.DefineClass (Ads + "fn").Static ("Code.(I)" + S, (s, a) => JavaVm.NewString (Array.Find (types, t => t.Item2 == (int) a [0]!).Item1));
+			JavaVm.DefineClass (Ads + "hb");
+			JavaVm.DefineClass (Ads + "hg");
+		}
+
+		/// <summary>The text of a String, a boxed number or another Java object (its class name), as Java's toString would give it.</summary>
+		static string? Text (JavaObject? o) => o == null ? null : o.Value is string or int or long ? o.Value.ToString () : o.Class.Name.Replace ('/', '.');
+
+		/// <summary>
+		/// A setter "name.(T)V" keeps its value under its name and type; the getter "name.()T" hands back
+		/// the value of its own type (an int widened to a long), or zero.
+		/// </summary>
+		static void Slots (JavaClass c, (string n, string t) [] setters, (string n, string t) [] getters)
+		{
+			foreach (var (n, t) in setters)
+				c.Method (n + ".(" + t + ")V", (s, a) => s!.Fields [n + t] = a [0]);
+			foreach (var (n, t) in getters)
+				c.Method (n + ".()" + t, (s, a) => Get (s!, n + t) ?? (t == "J" && Get (s!, n + "I") is int i ? (long) i : Zero (t)));
 		}
 
 		static void RegisterDownloadAndMedia (JavaClass hiAd)
@@ -106,13 +224,9 @@ namespace Android.Runtime.Host {
 				JavaVm.DefineClass (name);
 			Enum (Download + "app/j", "a", "B", "C", "Code", "D", "F", "I", "L", "S", "V", "Z");
 
-			// DownloadTask: a setter keeps its value under its name and type; the getter of that name
-			// hands back the value of its own type (an int widened to a long), or zero.
-			var task = JavaVm.DefineClass (Download + "DownloadTask");
-			foreach (var (n, t) in new [] { ("Code", "Z"), ("Code", "I"), ("Code", S), ("Code", "J"), ("I", "I"), ("V", "I"), ("V", S), ("V", "J"), ("Z", "I") })
-				task.Method (n + ".(" + t + ")V", (s, a) => s!.Fields [n + t] = a [0]);
-			foreach (var (n, t) in new [] { ("B", "I"), ("C", "I"), ("Code", S), ("D", "I"), ("F", S), ("I", "J"), ("S", "I"), ("V", S), ("Z", "J") })
-				task.Method (n + ".()" + t, (s, a) => Get (s!, n + t) ?? (t == "J" && Get (s!, n + "I") is int i ? (long) i : Zero (t)));
+			// DownloadTask: each setter's value is read back by the getter of its name (see Slots).
+			Slots (JavaVm.DefineClass (Download + "DownloadTask"), new [] { ("Code", "Z"), ("Code", "I"), ("Code", S), ("Code", "J"), ("I", "I"), ("V", "I"), ("V", S), ("V", "J"), ("Z", "I") },
+				new [] { ("B", "I"), ("C", "I"), ("Code", S), ("D", "I"), ("F", S), ("I", "J"), ("S", "I"), ("V", S), ("Z", "J") });
 			JavaVm.DefineClass (Download + "d");
 			JavaVm.DefineClass ("com/galvorio/ralvilin/ad/constant/AgdDownloadSource");
 

@@ -629,8 +629,8 @@ namespace Java.Interop {
 			if (package_com_galvorio_ralvilin_ad_media_mappings == null) {
 				package_com_galvorio_ralvilin_ad_media_mappings = new string[]{
 					"com/galvorio/ralvilin/ad/media/b:Galvorio.Ralvilin.Ad.Media.MediaAdContent",
-					"com/galvorio/ralvilin/ad/media/c:Galvorio.Ralvilin.Ad.Media.C",
-					"com/galvorio/ralvilin/ad/media/d:Galvorio.Ralvilin.Ad.Media.D",
+					"com/galvorio/ralvilin/ad/media/c:Galvorio.Ralvilin.Ad.Media.MediaProbe",
+					"com/galvorio/ralvilin/ad/media/d:Galvorio.Ralvilin.Ad.Media.PlayingManager",
 				};
 			}
 			return Lookup (package_com_galvorio_ralvilin_ad_media_mappings, klass);
