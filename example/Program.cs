@@ -58,6 +58,16 @@ var playing = Galvorio.Ralvilin.Ad.Media.PlayingManager.GetInstance (context);
 playing.BindListener ("video", null);
 Console.WriteLine ($"PlayingManager: same for the context={ReferenceEquals (playing, Galvorio.Ralvilin.Ad.Media.PlayingManager.GetInstance (context))}, volume={VolumeProbe.GetVolume (new Android.Media.AudioManager (), false)}");
 
+// Helpers: the SDK's text helpers, a Runnable that Java runs, the enum and the type map.
+Console.WriteLine ($"AdsCodeHelper: {AdsCodeHelper.Code (context, 0, "%s of %s", new Java.Lang.Integer (1), new Java.Lang.Integer (2))}, join={AdsCodeHelper.Code (new[] { "a", "b" }, "+")}, number={AdsCodeHelper.ParseCodeInteger ("7")}");
+RunnableCodeHelper.Code (new PrintingRunnable ());
+Console.WriteLine ($"AdKind: {AdKind.Values ().Length} kinds, valueOf V is Video: {ReferenceEquals (AdKind.ValueOf ("V"), AdKind.Video)}; ReceiverBridge per context: {ReferenceEquals (ReceiverBridge.Code (context), ReceiverBridge.Code (context))}");
+Console.WriteLine ($"Type map: com/galvorio/ralvilin/ad/media/d -> {Android.Runtime.TypeManager.GetJavaToManagedType ("com/galvorio/ralvilin/ad/media/d")}");
+
+class PrintingRunnable : Java.Lang.Object, Java.Lang.IRunnable {
+	public void Run () => Console.WriteLine ("RunnableCodeHelper: Java ran the managed Runnable");
+}
+
 class PrintingListener : AdListener {
 	string? label;
 	public override void Code (string? p0) => label = p0;
