@@ -14,9 +14,6 @@ namespace Galvorio.Torrelio.Ads.Tests {
 	public class DownloadTests {
 		const string Data = "com/galvorio/ralvilin/ad/inter/data/";
 
-		static T Wrap<T> (JavaObject java) where T : class =>
-			Java.Lang.Object.GetObject<T> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
-
 		[Fact]
 		public void AppDownloadStateConstantsValuesAndValueOf ()
 		{
@@ -36,7 +33,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 		{
 			Host.Start ();
 			var context = new Context ();
-			var info = Wrap<AppInfo> (JavaVm.New (Data + "AppInfo"));
+			var info = Host.Wrap<AppInfo> (JavaVm.New (Data + "AppInfo"));
 			AppDownloadHelper.Code (context, info);
 			var helper = JavaVm.GetClass ("com/galvorio/ralvilin/ad/download/app/i");
 			Assert.Same (JavaVm.Of (info), helper.StaticFields ["appInfo"]);
@@ -69,11 +66,11 @@ namespace Galvorio.Torrelio.Ads.Tests {
 		public void TheSdksDownloadManagerAnswersForAnId ()
 		{
 			Host.Start ();
-			var hiAd = Wrap<IHiAd> (JavaVm.New ("com/galvorio/ralvilin/ad/inter/HiAd"));
+			var hiAd = Host.Wrap<IHiAd> (JavaVm.New ("com/galvorio/ralvilin/ad/inter/HiAd"));
 			var manager = hiAd.AppDownloadManager;
 			Assert.Equal ("IAppDownloadManagerInvoker", manager.GetType ().Name);
 			var javaId = JavaVm.New (Data + "d");
-			var id = Wrap<ID> (javaId);
+			var id = Host.Wrap<ID> (javaId);
 			var context = new Context ();
 			Assert.Equal (0, manager.C (context, id));
 			manager.Code (4);

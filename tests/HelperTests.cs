@@ -11,9 +11,6 @@ namespace Galvorio.Torrelio.Ads.Tests {
 	public class HelperTests {
 		const string Ads = "com/galvorio/torrelio/ads/";
 
-		static T Wrap<T> (JavaObject java) where T : class =>
-			Java.Lang.Object.GetObject<T> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
-
 		[Fact]
 		public void AdsCodeHelperStaticsReturnWhatJavaReturns ()
 		{
@@ -162,7 +159,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 
 			// A Java object of a class known only through the map comes back as the mapped type.
 			JavaVm.DefineClass (Ads + "AdListener");
-			Assert.IsType<AdListener> (Wrap<Java.Lang.Object> (JavaVm.New (Ads + "AdListener")));
+			Assert.IsType<AdListener> (Host.Wrap<Java.Lang.Object> (JavaVm.New (Ads + "AdListener")));
 		}
 	}
 }

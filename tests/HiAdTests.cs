@@ -6,15 +6,12 @@ using Xunit;
 
 namespace Galvorio.Torrelio.Ads.Tests {
 	public class HiAdTests {
-		static T Wrap<T> (JavaObject java) where T : class =>
-			Java.Lang.Object.GetObject<T> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
-
 		[Fact]
 		public void TheSdksIHiAdTakesEachSettingThroughItsInvoker ()
 		{
 			Host.Start ();
 			var java = JavaVm.New ("com/galvorio/ralvilin/ad/inter/HiAd");
-			var hiAd = Wrap<IHiAd> (java);
+			var hiAd = Host.Wrap<IHiAd> (java);
 			Assert.Equal ("IHiAdInvoker", hiAd.GetType ().Name);
 			hiAd.InitGrs ("app", "cn");
 			hiAd.InitLog (true, 3, "tag");
@@ -58,7 +55,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 			Host.Start ();
 			var java = JavaVm.New ("com/galvorio/ralvilin/ad/inter/HiAd");
 			var manager = new Manager ();
-			Wrap<IHiAd> (java).SetMultiMediaPlayingManager (manager);
+			Host.Wrap<IHiAd> (java).SetMultiMediaPlayingManager (manager);
 
 			// The test acts as the SDK and calls the manager it was given.
 			var given = (JavaObject) java.Fields ["setMultiMediaPlayingManager.(Lcom/galvorio/ralvilin/ad/media/IMultiMediaPlayingManager;)V"]!;

@@ -15,7 +15,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 		{
 			Host.Start ();
 			var java = JavaVm.New ("com/galvorio/ralvilin/ad/inter/HiAd");
-			var hiAd = Java.Lang.Object.GetObject<IHiAd> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
+			var hiAd = Host.Wrap<IHiAd> (java);
 			AppInfoCodeEventArgs? got = null;
 			string? message = "unset";
 			object? sender = null;
@@ -43,7 +43,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 		{
 			Host.Start ();
 			var java = JavaVm.New ("com/galvorio/ralvilin/ad/inter/HiAd");
-			var hiAd = Java.Lang.Object.GetObject<IHiAd> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
+			var hiAd = Host.Wrap<IHiAd> (java);
 			CodeEventArgs? got = null;
 			EventHandler<CodeEventArgs> onCode = (s, e) => got = e;
 			hiAd.Code += onCode;

@@ -10,9 +10,6 @@ namespace Galvorio.Torrelio.Ads.Tests {
 	public class InvokerTests {
 		const string Ads = "com/galvorio/torrelio/ads/";
 
-		static T Wrap<T> (JavaObject java) where T : class =>
-			Java.Lang.Object.GetObject<T> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
-
 		[Fact]
 		public void AJavaObjectWrappedInItsInvokerTakesAndReturnsStringsListsSetsAndPeers ()
 		{
@@ -28,7 +25,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 				.Method ("C.()Lcom/galvorio/torrelio/ads/RequestOptions;", (s, a) => options)
 				.Method ("Code.(Landroid/content/Context;)Z", (s, a) => a [0] != null)
 				.Method ("I.()I", (s, a) => 3);
-			var settings = Wrap<IAdRequestSettings> (JavaVm.New ("test/JavaSettings"));
+			var settings = Host.Wrap<IAdRequestSettings> (JavaVm.New ("test/JavaSettings"));
 
 			settings.A ("id");
 			Assert.Equal ("id", settings.A ());
@@ -49,7 +46,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 		public void AJavaObjectOfAnotherClassIsRefusedByTheInvoker ()
 		{
 			Host.Start ();
-			Assert.Throws<InvalidCastException> (() => Wrap<ICodeIntReceiver> (JavaVm.New (Ads + "RequestOptions")));
+			Assert.Throws<InvalidCastException> (() => Host.Wrap<ICodeIntReceiver> (JavaVm.New (Ads + "RequestOptions")));
 		}
 
 		class Variant : Java.Lang.Object, ICodeVariantReceiver {

@@ -10,9 +10,6 @@ namespace Galvorio.Torrelio.Ads.Tests {
 	public class ListenerClassTests {
 		const string Ads = "com/galvorio/torrelio/ads/";
 
-		static T Wrap<T> (JavaObject java) where T : class =>
-			Java.Lang.Object.GetObject<T> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
-
 		class Shown : AdViewListener {
 			public View? View = new View ();
 			public override void OnViewShown (View? p0) => View = p0;
@@ -63,8 +60,8 @@ namespace Galvorio.Torrelio.Ads.Tests {
 		{
 			Host.Start ();
 			var java = JavaVm.New (Ads + "hk");
-			var callback = Wrap<AdCallback> (java);
-			var error = Wrap<AdErrorInfo> (JavaVm.New (Ads + "ih"));
+			var callback = Host.Wrap<AdCallback> (java);
+			var error = Host.Wrap<AdErrorInfo> (JavaVm.New (Ads + "ih"));
 			callback.ReportError (error);
 			callback.ChangeLevel (0.5f, true);
 			Assert.Same (JavaVm.Of (error), java.Fields ["Code.(Lcom/galvorio/torrelio/ads/ih;)V"]);
@@ -145,7 +142,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 			Assert.True (slot.Dismissed);
 
 			var java = JavaVm.New (Ads + "hc");
-			var banner = Wrap<AbstractAdSlot> (java);
+			var banner = Host.Wrap<AbstractAdSlot> (java);
 			Assert.IsType<BannerAdSlot> (banner);
 			banner.Code (null);
 			((BannerAdSlot) banner).OnRefresh ();
@@ -176,7 +173,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 
 			var relay = new AdCodeRelay (handler);
 			Assert.Same (handler, relay.Code ("a", "b"));
-			relay.Code (Wrap<AdCodeData> (data), 1, "y");
+			relay.Code (Host.Wrap<AdCodeData> (data), 1, "y");
 			Assert.Equal ("y", ((JavaObject) ((object? []) JavaVm.Of (relay)!.Fields ["Code.(Lcom/galvorio/torrelio/ads/fq;ILjava/lang/String;)V"]!) [2]!).Value);
 		}
 	}

@@ -69,7 +69,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 			JavaVm.DefineClass ("test/JavaIntListener", "java/lang/Object", "com/galvorio/torrelio/ads/gj")
 				.Method ("Code.(I)V", (self, a) => self!.Fields ["got"] = a [0]);
 			var java = JavaVm.New ("test/JavaIntListener");
-			var wrapped = Java.Lang.Object.GetObject<ICodeIntListener> (JavaVm.NewRef (java), Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			var wrapped = Host.Wrap<ICodeIntListener> (java);
 			Assert.Equal ("IGjInvoker", wrapped.GetType ().Name);
 			wrapped.Code (9);
 			Assert.Equal (9, java.Fields ["got"]);

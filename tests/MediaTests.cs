@@ -9,9 +9,6 @@ namespace Galvorio.Torrelio.Ads.Tests {
 	public class MediaTests {
 		const string Media = "com/galvorio/ralvilin/ad/media/";
 
-		static T Wrap<T> (JavaObject java) where T : class =>
-			Java.Lang.Object.GetObject<T> (JavaVm.NewRef (java), JniHandleOwnership.TransferLocalRef)!;
-
 		[Fact]
 		public void PlayingManagerIsGotForAContextAndTakesContentCalls ()
 		{
@@ -22,7 +19,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 			var java = JavaVm.Of (manager)!;
 			Assert.Same (JavaVm.Of (context), java.Fields ["context"]);
 
-			var content = Wrap<MediaAdContent> (JavaVm.New (Media + "b"));
+			var content = Host.Wrap<MediaAdContent> (JavaVm.New (Media + "b"));
 			manager.BindListener ("video", content);
 			manager.UnbindListener (content);
 			var bound = (object? []) java.Fields ["I.(Ljava/lang/String;Lcom/galvorio/ralvilin/ad/media/b;)V"]!;
@@ -42,10 +39,10 @@ namespace Galvorio.Torrelio.Ads.Tests {
 			JavaVm.DefineClass ("test/JavaPlayingManager", "java/lang/Object", Media + "IMultiMediaPlayingManager")
 				.Method ("Code.(Ljava/lang/String;Lcom/galvorio/ralvilin/ad/media/b;)V", (s, a) => s!.Fields ["got"] = a);
 			var java = JavaVm.New ("test/JavaPlayingManager");
-			var manager = Wrap<IMultiMediaPlayingManager> (java);
+			var manager = Host.Wrap<IMultiMediaPlayingManager> (java);
 			Assert.Equal ("IMultiMediaPlayingManagerInvoker", manager.GetType ().Name);
 			var content = JavaVm.New (Media + "b");
-			manager.Code ("start", Wrap<MediaAdContent> (content));
+			manager.Code ("start", Host.Wrap<MediaAdContent> (content));
 			Assert.Same (content, ((object? []) java.Fields ["got"]!) [1]);
 		}
 
