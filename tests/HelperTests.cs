@@ -67,13 +67,13 @@ namespace Galvorio.Torrelio.Ads.Tests {
 
 			var later = new Counting ();
 			var cancelled = new Counting ();
-			RunnableCodeHelper.Code (later, 20L);
-			RunnableCodeHelper.Code (cancelled, "cancel-me", 20L);
+			RunnableCodeHelper.Code (cancelled, "cancel-me", 500L);
+			RunnableCodeHelper.Code (later, 100L);
 			RunnableCodeHelper.Code ("cancel-me");
 			Assert.Equal (0, later.Runs);
 			for (int i = 0; i < 100 && later.Runs == 0; i++)
 				Thread.Sleep (10);
-			Thread.Sleep (50);
+			Thread.Sleep (500);
 			Assert.Equal ((1, 0), (later.Runs, cancelled.Runs));
 			Assert.Throws<JavaException> (() => RunnableCodeHelper.Code ((Java.Lang.IRunnable) null!));
 		}
