@@ -61,10 +61,9 @@ namespace Android.Runtime.Host {
 			// HandlerBase (fh) hands back the result it is given; AdCodeRelay (fm) relays the result it was made with.
 			JavaVm.DefineClass (Ads + "fh", "java/lang/Object", Ads + "fo")
 				.Method ("Code.(Lcom/galvorio/torrelio/ads/fo;)Lcom/galvorio/torrelio/ads/fo;", (s, a) => a [0]);
-			JavaVm.DefineClass (Ads + "fm", Ads + "fh")
+			Keep (JavaVm.DefineClass (Ads + "fm", Ads + "fh"), "Code.(Lcom/galvorio/torrelio/ads/fq;ILjava/lang/String;)V")
 				.Method ("<init>.(Lcom/galvorio/torrelio/ads/fo;)V", (s, a) => s!.Fields ["result"] = a [0])
-				.Method ("Code.(Ljava/lang/String;Ljava/lang/String;)Lcom/galvorio/torrelio/ads/fo;", (s, a) => Get (s!, "result"))
-				.Method ("Code.(Lcom/galvorio/torrelio/ads/fq;ILjava/lang/String;)V", (s, a) => s!.Fields ["Code.(Lcom/galvorio/torrelio/ads/fq;ILjava/lang/String;)V"] = a);
+				.Method ("Code.(Ljava/lang/String;Ljava/lang/String;)Lcom/galvorio/torrelio/ads/fo;", (s, a) => Get (s!, "result"));
 
 			// The SDK's settings object (IHiAd): keeps each setting it is told; its getters hand them back.
 			const string Inter = "com/galvorio/ralvilin/ad/inter/";
@@ -135,7 +134,6 @@ namespace Android.Runtime.Host {
 			{
 				var r = runnable as JavaObject ?? throw new JavaException ("java/lang/NullPointerException", "runnable is null");
 				var name = Text ((JavaObject?) tag);
-				runner.StaticFields ["last"] = new object? [] { r, name, delay };
 				if (delay <= 0) {
 					JavaVm.Call (r, "run.()V");
 					return;
@@ -219,7 +217,7 @@ namespace Android.Runtime.Host {
 		{
 			const string Download = "com/galvorio/ralvilin/ad/download/", Data = "com/galvorio/ralvilin/ad/inter/data/", Media = "com/galvorio/ralvilin/ad/media/";
 			const string S = "Ljava/lang/String;", Id = "(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/d;)";
-			foreach (var name in new [] { Data + "AppInfo", Data + "AdContentData", Data + "d", Data + "m", Media + "b", "com/galvorio/ralvilin/ad/media/IMultiMediaPlayingManager",
+			foreach (var name in new [] { Data + "AppInfo", Data + "AdContentData", Data + "d", Data + "m", Media + "b", Media + "IMultiMediaPlayingManager",
 				"com/galvorio/ralvilin/ad/inter/listeners/IAppDownloadManager" })
 				JavaVm.DefineClass (name);
 			Enum (Download + "app/j", "a", "B", "C", "Code", "D", "F", "I", "L", "S", "V", "Z");
@@ -238,7 +236,10 @@ namespace Android.Runtime.Host {
 				return helper.StaticFields ["appInfo"] = a [1];
 			});
 			JavaVm.DefineClass (Download + "app/g").Method ("Code.(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/AppInfo;Lcom/galvorio/ralvilin/ad/inter/data/AdContentData;Ljava/lang/Integer;Z)Z",
-				(s, a) => (s!.Fields ["checked"] = a) is object? [] args ? args [4] : null);
+				(s, a) => {
+					s!.Fields ["checked"] = a;
+					return a [4];
+				});
 
 			// The download manager: per ID, the state kept on the ID and the count it was last told.
 			var manager = Keep (JavaVm.DefineClass ("com/galvorio/ralvilin/ad/inter/listeners/AppDownloadManager", "java/lang/Object", "com/galvorio/ralvilin/ad/inter/listeners/IAppDownloadManager"),
