@@ -25,7 +25,6 @@ namespace Galvorio.Torrelio.Ads.Tests {
 
 			// The test acts as the SDK and reports to the listener it was given.
 			var listener = (JavaObject) java.Fields [Listener]!;
-			JavaVm.DefineClass ("com/galvorio/ralvilin/ad/inter/data/AppInfo");
 			var info = JavaVm.New ("com/galvorio/ralvilin/ad/inter/data/AppInfo");
 			JavaVm.Call (listener, "Code.(Lcom/galvorio/ralvilin/ad/inter/data/AppInfo;I)V", info, 3);
 			JavaVm.Call (listener, "Code.(Ljava/lang/String;)V", new object? [] { null });

@@ -87,7 +87,6 @@ namespace Galvorio.Torrelio.Ads.Tests {
 			var listener = new Events ();
 			var java = JavaVm.Of (listener)!;
 			var context = new Context ();
-			JavaVm.DefineClass ("com/galvorio/ralvilin/ad/inter/data/AdContentData");
 			var content = JavaVm.New ("com/galvorio/ralvilin/ad/inter/data/AdContentData");
 			var holder = JavaVm.New (Ads + "gv");
 			JavaVm.Call (java, "Code.(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/AdContentData;Lcom/galvorio/torrelio/ads/gv;Z)V",
