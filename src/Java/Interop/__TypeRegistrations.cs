@@ -111,7 +111,7 @@ namespace Java.Interop {
 					"com/galvorio/torrelio/ads/kg:Galvorio.Torrelio.Ads.AdContentVoidCheck",
 					"com/galvorio/torrelio/ads/kh:Galvorio.Torrelio.Ads.Kh",
 					"com/galvorio/torrelio/ads/ki:Galvorio.Torrelio.Ads.Ki",
-					"com/galvorio/torrelio/ads/kj:AdContentBase",
+					"com/galvorio/torrelio/ads/kj:Galvorio.Torrelio.Ads.AdContentBase",
 					"com/galvorio/torrelio/ads/kk:Galvorio.Torrelio.Ads.Kk",
 					"com/galvorio/torrelio/ads/kl:Galvorio.Torrelio.Ads.Kl",
 					"com/galvorio/torrelio/ads/km:Galvorio.Torrelio.Ads.AdUtilities",
