@@ -70,7 +70,7 @@ namespace Galvorio.Torrelio.Ads.Tests {
 				.Method ("Code.(I)V", (self, a) => self!.Fields ["got"] = a [0]);
 			var java = JavaVm.New ("test/JavaIntListener");
 			var wrapped = Host.Wrap<ICodeIntListener> (java);
-			Assert.Equal ("IGjInvoker", wrapped.GetType ().Name);
+			Assert.Equal ("ICodeIntListenerInvoker", wrapped.GetType ().Name);
 			wrapped.Code (9);
 			Assert.Equal (9, java.Fields ["got"]);
 		}

@@ -230,12 +230,12 @@ namespace Galvorio.Torrelio.Ads
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/mi", DoNotGenerateAcw=true)]
-	internal class IMiInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IViewDataCodeReceiver {
+	internal class IViewDataCodeReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IViewDataCodeReceiver {
 		/// <summary>
 		/// The peer type name must match the Register attribute above, or member lookups target the
 		/// wrong Java class.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/mi", typeof (IMiInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/mi", typeof (IViewDataCodeReceiverInvoker));
 
 		IntPtr class_ref;
 
@@ -285,7 +285,7 @@ namespace Galvorio.Torrelio.Ads
 		/// <summary>
 		/// Same checks and class-reference handling as the mute listener invoker.
 		/// </summary>
-		public IMiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IViewDataCodeReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -13,32 +13,32 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/nd
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/nd", "", "Galvorio.Torrelio.Ads.INdInvoker")]
+	[Register ("com/galvorio/torrelio/ads/nd", "", "Galvorio.Torrelio.Ads.IAdViewLifecycleInvoker")]
 	public partial interface IAdViewLifecycle : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// destroyView
 		/// </java-name>
-		[Register ("destroyView", "()V", "GetDestroyViewHandler:Galvorio.Torrelio.Ads.INdInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("destroyView", "()V", "GetDestroyViewHandler:Galvorio.Torrelio.Ads.IAdViewLifecycleInvoker, Galvorio.Torrelio.AdsBase")]
 		void DestroyView ();
 
 		/// <java-name>
 		/// pauseView
 		/// </java-name>
-		[Register ("pauseView", "()V", "GetPauseViewHandler:Galvorio.Torrelio.Ads.INdInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("pauseView", "()V", "GetPauseViewHandler:Galvorio.Torrelio.Ads.IAdViewLifecycleInvoker, Galvorio.Torrelio.AdsBase")]
 		void PauseView ();
 
 		/// <java-name>
 		/// resumeView
 		/// </java-name>
-		[Register ("resumeView", "()V", "GetResumeViewHandler:Galvorio.Torrelio.Ads.INdInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("resumeView", "()V", "GetResumeViewHandler:Galvorio.Torrelio.Ads.IAdViewLifecycleInvoker, Galvorio.Torrelio.AdsBase")]
 		void ResumeView ();
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/nd", DoNotGenerateAcw=true)]
-	internal class INdInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IAdViewLifecycle {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/nd", typeof (INdInvoker));
+	internal class IAdViewLifecycleInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IAdViewLifecycle {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/nd", typeof (IAdViewLifecycleInvoker));
 
 		IntPtr class_ref;
 
@@ -85,7 +85,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public INdInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IAdViewLifecycleInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -13,13 +13,13 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/gj
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/gj", "", "Galvorio.Torrelio.Ads.IGjInvoker")]
+	[Register ("com/galvorio/torrelio/ads/gj", "", "Galvorio.Torrelio.Ads.ICodeIntListenerInvoker")]
 	public partial interface ICodeIntListener : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(I)V", "GetCode_IHandler:Galvorio.Torrelio.Ads.IGjInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(I)V", "GetCode_IHandler:Galvorio.Torrelio.Ads.ICodeIntListenerInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (int p0);
 
 	}

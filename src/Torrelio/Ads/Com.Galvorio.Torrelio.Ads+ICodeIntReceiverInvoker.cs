@@ -13,50 +13,50 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/fr
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/fr", "", "Galvorio.Torrelio.Ads.IFrInvoker")]
+	[Register ("com/galvorio/torrelio/ads/fr", "", "Galvorio.Torrelio.Ads.ICodeIntReceiverInvoker")]
 	public partial interface ICodeIntReceiver : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(I)V", "GetCode_IHandler:Galvorio.Torrelio.Ads.IFrInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(I)V", "GetCode_IHandler:Galvorio.Torrelio.Ads.ICodeIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (int p0);
 
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(II)V", "GetCode_IIHandler:Galvorio.Torrelio.Ads.IFrInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(II)V", "GetCode_IIHandler:Galvorio.Torrelio.Ads.ICodeIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (int p0, int p1);
 
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(III)V", "GetCode_IIIHandler:Galvorio.Torrelio.Ads.IFrInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(III)V", "GetCode_IIIHandler:Galvorio.Torrelio.Ads.ICodeIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (int p0, int p1, int p2);
 
 		/// <java-name>
 		/// I
 		/// </java-name>
-		[Register ("I", "(I)V", "GetI_IHandler:Galvorio.Torrelio.Ads.IFrInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("I", "(I)V", "GetI_IHandler:Galvorio.Torrelio.Ads.ICodeIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void I (int p0);
 
 		/// <java-name>
 		/// V
 		/// </java-name>
-		[Register ("V", "(I)V", "GetV_IHandler:Galvorio.Torrelio.Ads.IFrInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("V", "(I)V", "GetV_IHandler:Galvorio.Torrelio.Ads.ICodeIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void V (int p0);
 
 		/// <java-name>
 		/// Z
 		/// </java-name>
-		[Register ("Z", "(I)V", "GetZ_IHandler:Galvorio.Torrelio.Ads.IFrInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Z", "(I)V", "GetZ_IHandler:Galvorio.Torrelio.Ads.ICodeIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Z (int p0);
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/fr", DoNotGenerateAcw=true)]
-	internal class IFrInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeIntReceiver {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fr", typeof (IFrInvoker));
+	internal class ICodeIntReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeIntReceiver {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fr", typeof (ICodeIntReceiverInvoker));
 
 		IntPtr class_ref;
 
@@ -103,7 +103,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IFrInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeIntReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

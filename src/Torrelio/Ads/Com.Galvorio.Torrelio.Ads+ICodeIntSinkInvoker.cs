@@ -13,26 +13,26 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/fu
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/fu", "", "Galvorio.Torrelio.Ads.IFuInvoker")]
+	[Register ("com/galvorio/torrelio/ads/fu", "", "Galvorio.Torrelio.Ads.ICodeIntSinkInvoker")]
 	public partial interface ICodeIntSink : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(I)V", "GetCode_IHandler:Galvorio.Torrelio.Ads.IFuInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(I)V", "GetCode_IHandler:Galvorio.Torrelio.Ads.ICodeIntSinkInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (int p0);
 
 		/// <java-name>
 		/// V
 		/// </java-name>
-		[Register ("V", "(I)V", "GetV_IHandler:Galvorio.Torrelio.Ads.IFuInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("V", "(I)V", "GetV_IHandler:Galvorio.Torrelio.Ads.ICodeIntSinkInvoker, Galvorio.Torrelio.AdsBase")]
 		void V (int p0);
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/fu", DoNotGenerateAcw=true)]
-	internal class IFuInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeIntSink {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fu", typeof (IFuInvoker));
+	internal class ICodeIntSinkInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeIntSink {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fu", typeof (ICodeIntSinkInvoker));
 
 		IntPtr class_ref;
 
@@ -79,7 +79,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IFuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeIntSinkInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -13,13 +13,13 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/fx
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/fx", "", "Galvorio.Torrelio.Ads.IFxInvoker")]
+	[Register ("com/galvorio/torrelio/ads/fx", "", "Galvorio.Torrelio.Ads.ICodeNotifierInvoker")]
 	public partial interface ICodeNotifier : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.IFxInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.ICodeNotifierInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code ();
 
 	}

@@ -13,51 +13,51 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/jp
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/jp", "", "Galvorio.Torrelio.Ads.IJpInvoker")]
+	[Register ("com/galvorio/torrelio/ads/jp", "", "Galvorio.Torrelio.Ads.ICodeVariantReceiverInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"V extends com.galvorio.torrelio.ads.gm"})]
 	public partial interface ICodeVariantReceiver : IObjectValueHolder
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.IJpInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.ICodeVariantReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code ();
 
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(Ljava/lang/String;)V", "GetCode_Ljava_lang_String_Handler:Galvorio.Torrelio.Ads.IJpInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(Ljava/lang/String;)V", "GetCode_Ljava_lang_String_Handler:Galvorio.Torrelio.Ads.ICodeVariantReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (string? p0);
 
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(JJJ)V", "GetCode_JJJHandler:Galvorio.Torrelio.Ads.IJpInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(JJJ)V", "GetCode_JJJHandler:Galvorio.Torrelio.Ads.ICodeVariantReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (long p0, long p1, long p2);
 
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(JJJJ)V", "GetCode_JJJJHandler:Galvorio.Torrelio.Ads.IJpInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(JJJJ)V", "GetCode_JJJJHandler:Galvorio.Torrelio.Ads.ICodeVariantReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (long p0, long p1, long p2, long p3);
 
 		/// <java-name>
 		/// V
 		/// </java-name>
-		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.IJpInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.ICodeVariantReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void V ();
 
 		/// <java-name>
 		/// V
 		/// </java-name>
-		[Register ("V", "(JJJJ)V", "GetV_JJJJHandler:Galvorio.Torrelio.Ads.IJpInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("V", "(JJJJ)V", "GetV_JJJJHandler:Galvorio.Torrelio.Ads.ICodeVariantReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void V (long p0, long p1, long p2, long p3);
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/jp", DoNotGenerateAcw=true)]
-	internal class IJpInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVariantReceiver {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/jp", typeof (IJpInvoker));
+	internal class ICodeVariantReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVariantReceiver {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/jp", typeof (ICodeVariantReceiverInvoker));
 
 		IntPtr class_ref;
 
@@ -104,7 +104,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IJpInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeVariantReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

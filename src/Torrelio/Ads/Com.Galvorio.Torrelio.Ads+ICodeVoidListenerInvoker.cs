@@ -13,26 +13,26 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/ju
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/ju", "", "Galvorio.Torrelio.Ads.IJuInvoker")]
+	[Register ("com/galvorio/torrelio/ads/ju", "", "Galvorio.Torrelio.Ads.ICodeVoidListenerInvoker")]
 	public partial interface ICodeVoidListener : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.IJuInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.ICodeVoidListenerInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code ();
 
 		/// <java-name>
 		/// V
 		/// </java-name>
-		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.IJuInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.ICodeVoidListenerInvoker, Galvorio.Torrelio.AdsBase")]
 		void V ();
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/ju", DoNotGenerateAcw=true)]
-	internal class IJuInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVoidListener {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/ju", typeof (IJuInvoker));
+	internal class ICodeVoidListenerInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVoidListener {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/ju", typeof (ICodeVoidListenerInvoker));
 
 		IntPtr class_ref;
 
@@ -79,7 +79,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IJuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeVoidListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

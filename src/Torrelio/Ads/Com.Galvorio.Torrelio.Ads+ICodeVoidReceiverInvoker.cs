@@ -13,32 +13,32 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/fs
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/fs", "", "Galvorio.Torrelio.Ads.IFsInvoker")]
+	[Register ("com/galvorio/torrelio/ads/fs", "", "Galvorio.Torrelio.Ads.ICodeVoidReceiverInvoker")]
 	public partial interface ICodeVoidReceiver : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.IFsInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.ICodeVoidReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code ();
 
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(I)V", "GetCode_IHandler:Galvorio.Torrelio.Ads.IFsInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(I)V", "GetCode_IHandler:Galvorio.Torrelio.Ads.ICodeVoidReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (int p0);
 
 		/// <java-name>
 		/// V
 		/// </java-name>
-		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.IFsInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.ICodeVoidReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void V ();
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/fs", DoNotGenerateAcw=true)]
-	internal class IFsInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVoidReceiver {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fs", typeof (IFsInvoker));
+	internal class ICodeVoidReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVoidReceiver {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fs", typeof (ICodeVoidReceiverInvoker));
 
 		IntPtr class_ref;
 
@@ -85,7 +85,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IFsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeVoidReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -13,26 +13,26 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/fw
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/fw", "", "Galvorio.Torrelio.Ads.IFwInvoker")]
+	[Register ("com/galvorio/torrelio/ads/fw", "", "Galvorio.Torrelio.Ads.ICodeVoidSignalInvoker")]
 	public partial interface ICodeVoidSignal : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.IFwInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "()V", "GetCodeHandler:Galvorio.Torrelio.Ads.ICodeVoidSignalInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code ();
 
 		/// <java-name>
 		/// V
 		/// </java-name>
-		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.IFwInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.ICodeVoidSignalInvoker, Galvorio.Torrelio.AdsBase")]
 		void V ();
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/fw", DoNotGenerateAcw=true)]
-	internal class IFwInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVoidSignal {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fw", typeof (IFwInvoker));
+	internal class ICodeVoidSignalInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeVoidSignal {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fw", typeof (ICodeVoidSignalInvoker));
 
 		IntPtr class_ref;
 
@@ -79,7 +79,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IFwInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeVoidSignalInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

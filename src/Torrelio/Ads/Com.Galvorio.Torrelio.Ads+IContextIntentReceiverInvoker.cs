@@ -13,20 +13,20 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/gt
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/gt", "", "Galvorio.Torrelio.Ads.IGtInvoker")]
+	[Register ("com/galvorio/torrelio/ads/gt", "", "Galvorio.Torrelio.Ads.IContextIntentReceiverInvoker")]
 	public partial interface IContextIntentReceiver : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetCode_Landroid_content_Context_Landroid_content_Intent_Handler:Galvorio.Torrelio.Ads.IGtInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetCode_Landroid_content_Context_Landroid_content_Intent_Handler:Galvorio.Torrelio.Ads.IContextIntentReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (global::Android.Content.Context? p0, global::Android.Content.Intent? p1);
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/gt", DoNotGenerateAcw=true)]
-	internal class IGtInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IContextIntentReceiver {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/gt", typeof (IGtInvoker));
+	internal class IContextIntentReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IContextIntentReceiver {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/gt", typeof (IContextIntentReceiverInvoker));
 
 		IntPtr class_ref;
 
@@ -73,7 +73,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IGtInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IContextIntentReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -13,20 +13,20 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/k
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/k", "", "Galvorio.Torrelio.Ads.IKInvoker")]
+	[Register ("com/galvorio/torrelio/ads/k", "", "Galvorio.Torrelio.Ads.IDrawableCodeReceiverInvoker")]
 	public partial interface IDrawableCodeReceiver : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(Landroid/graphics/drawable/Drawable;)V", "GetCode_Landroid_graphics_drawable_Drawable_Handler:Galvorio.Torrelio.Ads.IKInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(Landroid/graphics/drawable/Drawable;)V", "GetCode_Landroid_graphics_drawable_Drawable_Handler:Galvorio.Torrelio.Ads.IDrawableCodeReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (global::Android.Graphics.Drawables.Drawable? p0);
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/k", DoNotGenerateAcw=true)]
-	internal class IKInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IDrawableCodeReceiver {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/k", typeof (IKInvoker));
+	internal class IDrawableCodeReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IDrawableCodeReceiver {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/k", typeof (IDrawableCodeReceiverInvoker));
 
 		IntPtr class_ref;
 
@@ -73,7 +73,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IKInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IDrawableCodeReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

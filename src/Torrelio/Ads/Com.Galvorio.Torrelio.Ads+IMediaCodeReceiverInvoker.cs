@@ -13,20 +13,20 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/ft
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/ft", "", "Galvorio.Torrelio.Ads.IFtInvoker")]
+	[Register ("com/galvorio/torrelio/ads/ft", "", "Galvorio.Torrelio.Ads.IMediaCodeReceiverInvoker")]
 	public partial interface IMediaCodeReceiver : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(Lcom/galvorio/ralvilin/ad/media/b;III)V", "GetCode_Lcom_galvorio_ralvilin_ad_media_b_IIIHandler:Galvorio.Torrelio.Ads.IFtInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(Lcom/galvorio/ralvilin/ad/media/b;III)V", "GetCode_Lcom_galvorio_ralvilin_ad_media_b_IIIHandler:Galvorio.Torrelio.Ads.IMediaCodeReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (global::Galvorio.Ralvilin.Ad.Media.MediaAdContent p0, int p1, int p2, int p3);
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/ft", DoNotGenerateAcw=true)]
-	internal class IFtInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IMediaCodeReceiver {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/ft", typeof (IFtInvoker));
+	internal class IMediaCodeReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IMediaCodeReceiver {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/ft", typeof (IMediaCodeReceiverInvoker));
 
 		IntPtr class_ref;
 
@@ -73,7 +73,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IFtInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IMediaCodeReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -13,44 +13,44 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/fv
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/fv", "", "Galvorio.Torrelio.Ads.IFvInvoker")]
+	[Register ("com/galvorio/torrelio/ads/fv", "", "Galvorio.Torrelio.Ads.IMediaIntReceiverInvoker")]
 	public partial interface IMediaIntReceiver : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(Lcom/galvorio/ralvilin/ad/media/b;I)V", "GetCode_Lcom_galvorio_ralvilin_ad_media_b_IHandler:Galvorio.Torrelio.Ads.IFvInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(Lcom/galvorio/ralvilin/ad/media/b;I)V", "GetCode_Lcom_galvorio_ralvilin_ad_media_b_IHandler:Galvorio.Torrelio.Ads.IMediaIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (global::Galvorio.Ralvilin.Ad.Media.MediaAdContent p0, int p1);
 
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(II)V", "GetCode_IIHandler:Galvorio.Torrelio.Ads.IFvInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(II)V", "GetCode_IIHandler:Galvorio.Torrelio.Ads.IMediaIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (int p0, int p1);
 
 		/// <java-name>
 		/// I
 		/// </java-name>
-		[Register ("I", "(Lcom/galvorio/ralvilin/ad/media/b;I)V", "GetI_Lcom_galvorio_ralvilin_ad_media_b_IHandler:Galvorio.Torrelio.Ads.IFvInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("I", "(Lcom/galvorio/ralvilin/ad/media/b;I)V", "GetI_Lcom_galvorio_ralvilin_ad_media_b_IHandler:Galvorio.Torrelio.Ads.IMediaIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void I (global::Galvorio.Ralvilin.Ad.Media.MediaAdContent p0, int p1);
 
 		/// <java-name>
 		/// V
 		/// </java-name>
-		[Register ("V", "(Lcom/galvorio/ralvilin/ad/media/b;I)V", "GetV_Lcom_galvorio_ralvilin_ad_media_b_IHandler:Galvorio.Torrelio.Ads.IFvInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("V", "(Lcom/galvorio/ralvilin/ad/media/b;I)V", "GetV_Lcom_galvorio_ralvilin_ad_media_b_IHandler:Galvorio.Torrelio.Ads.IMediaIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void V (global::Galvorio.Ralvilin.Ad.Media.MediaAdContent p0, int p1);
 
 		/// <java-name>
 		/// Z
 		/// </java-name>
-		[Register ("Z", "(Lcom/galvorio/ralvilin/ad/media/b;I)V", "GetZ_Lcom_galvorio_ralvilin_ad_media_b_IHandler:Galvorio.Torrelio.Ads.IFvInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Z", "(Lcom/galvorio/ralvilin/ad/media/b;I)V", "GetZ_Lcom_galvorio_ralvilin_ad_media_b_IHandler:Galvorio.Torrelio.Ads.IMediaIntReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Z (global::Galvorio.Ralvilin.Ad.Media.MediaAdContent p0, int p1);
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/fv", DoNotGenerateAcw=true)]
-	internal class IFvInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IMediaIntReceiver {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fv", typeof (IFvInvoker));
+	internal class IMediaIntReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IMediaIntReceiver {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fv", typeof (IMediaIntReceiverInvoker));
 
 		IntPtr class_ref;
 
@@ -97,7 +97,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IFvInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IMediaIntReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -13,27 +13,27 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/gl
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/gl", "", "Galvorio.Torrelio.Ads.IGlInvoker")]
+	[Register ("com/galvorio/torrelio/ads/gl", "", "Galvorio.Torrelio.Ads.IObjectValueHolderInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"V extends com.galvorio.torrelio.ads.gm"})]
 	public partial interface IObjectValueHolder : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(Lcom/galvorio/torrelio/ads/gm;)V", "GetCode_Lcom_galvorio_torrelio_ads_gm_Handler:Galvorio.Torrelio.Ads.IGlInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(Lcom/galvorio/torrelio/ads/gm;)V", "GetCode_Lcom_galvorio_torrelio_ads_gm_Handler:Galvorio.Torrelio.Ads.IObjectValueHolderInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (global::Java.Lang.Object? p0);
 
 		/// <java-name>
 		/// I
 		/// </java-name>
-		[Register ("I", "()Lcom/galvorio/torrelio/ads/gm;", "GetIHandler:Galvorio.Torrelio.Ads.IGlInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("I", "()Lcom/galvorio/torrelio/ads/gm;", "GetIHandler:Galvorio.Torrelio.Ads.IObjectValueHolderInvoker, Galvorio.Torrelio.AdsBase")]
 		global::Java.Lang.Object? I ();
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/gl", DoNotGenerateAcw=true)]
-	internal class IGlInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IObjectValueHolder {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/gl", typeof (IGlInvoker));
+	internal class IObjectValueHolderInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IObjectValueHolder {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/gl", typeof (IObjectValueHolderInvoker));
 
 		IntPtr class_ref;
 
@@ -80,7 +80,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IGlInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IObjectValueHolderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -17,21 +17,21 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/gv
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/gv", "", "Galvorio.Torrelio.Ads.IGvInvoker")]
+	[Register ("com/galvorio/torrelio/ads/gv", "", "Galvorio.Torrelio.Ads.IOpenMeasureViewHolderInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"V extends android.view.View"})]
 	public partial interface IOpenMeasureViewHolder : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		// The Java type parameter is erased here, so the property yields Java.Lang.Object, and
 		// callers must cast it to a View themselves.
 		global::Java.Lang.Object? OpenMeasureView {
-			[Register ("getOpenMeasureView", "()Landroid/view/View;", "GetGetOpenMeasureViewHandler:Galvorio.Torrelio.Ads.IGvInvoker, Galvorio.Torrelio.AdsBase")] get;
+			[Register ("getOpenMeasureView", "()Landroid/view/View;", "GetGetOpenMeasureViewHandler:Galvorio.Torrelio.Ads.IOpenMeasureViewHolderInvoker, Galvorio.Torrelio.AdsBase")] get;
 		}
 
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/gv", DoNotGenerateAcw=true)]
-	internal class IGvInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IOpenMeasureViewHolder {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/gv", typeof (IGvInvoker));
+	internal class IOpenMeasureViewHolderInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IOpenMeasureViewHolder {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/gv", typeof (IOpenMeasureViewHolderInvoker));
 
 		IntPtr class_ref;
 
@@ -78,7 +78,7 @@ namespace Galvorio.Torrelio.Ads
 			base.Dispose (disposing);
 		}
 
-		public IGvInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IOpenMeasureViewHolderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);

@@ -13,13 +13,13 @@ namespace Galvorio.Torrelio.Ads
 	/// <java-name>
 	/// com/galvorio/torrelio/ads/mi
 	/// </java-name>
-	[Register ("com/galvorio/torrelio/ads/mi", "", "Galvorio.Torrelio.Ads.IMiInvoker")]
+	[Register ("com/galvorio/torrelio/ads/mi", "", "Galvorio.Torrelio.Ads.IViewDataCodeReceiverInvoker")]
 	public partial interface IViewDataCodeReceiver : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <java-name>
 		/// Code
 		/// </java-name>
-		[Register ("Code", "(Landroid/view/View;Lcom/galvorio/ralvilin/ad/inter/data/m;)V", "GetCode_Landroid_view_View_Lcom_galvorio_ralvilin_ad_inter_data_m_Handler:Galvorio.Torrelio.Ads.IMiInvoker, Galvorio.Torrelio.AdsBase")]
+		[Register ("Code", "(Landroid/view/View;Lcom/galvorio/ralvilin/ad/inter/data/m;)V", "GetCode_Landroid_view_View_Lcom_galvorio_ralvilin_ad_inter_data_m_Handler:Galvorio.Torrelio.Ads.IViewDataCodeReceiverInvoker, Galvorio.Torrelio.AdsBase")]
 		void Code (global::Android.Views.View? p0, global::Galvorio.Ralvilin.Ad.Inter.Data.AdDataModel? p1);
 
 	}

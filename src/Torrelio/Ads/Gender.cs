@@ -53,8 +53,8 @@ namespace Galvorio.Torrelio.Ads {
 	/// Invoker for a Java listener with a single int callback.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/galvorio/torrelio/ads/gj", DoNotGenerateAcw=true)]
-	internal class IGjInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeIntListener {
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/gj", typeof (IGjInvoker));
+	internal class ICodeIntListenerInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeIntListener {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/gj", typeof (ICodeIntListenerInvoker));
 		IntPtr class_ref;
 
 		public static new global::Galvorio.Torrelio.Ads.ICodeIntListener GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
@@ -104,7 +104,7 @@ namespace Galvorio.Torrelio.Ads {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public IGjInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeIntListenerInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// Global copy of the concrete class for method lookups. The local reference is freed
 			// immediately.

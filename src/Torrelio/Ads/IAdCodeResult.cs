@@ -10,7 +10,7 @@ namespace Galvorio.Torrelio.Ads
 	/// The Java interface fo that HandlerBase implements and that the code helpers hand back. No
 	/// caller uses a member of it, so it binds none.
 	/// </summary>
-	[Register ("com/galvorio/torrelio/ads/fo", "", "Galvorio.Torrelio.Ads.IFoInvoker")]
+	[Register ("com/galvorio/torrelio/ads/fo", "", "Galvorio.Torrelio.Ads.IAdCodeResultInvoker")]
 	public partial interface IAdCodeResult : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 	{
 	}
@@ -19,8 +19,8 @@ namespace Galvorio.Torrelio.Ads
 	/// Wraps a Java fo that has no managed peer of its own.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/fo", DoNotGenerateAcw=true)]
-	internal class IFoInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IAdCodeResult {
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/fo", typeof (IFoInvoker));
+	internal class IAdCodeResultInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IAdCodeResult {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/fo", typeof (IAdCodeResultInvoker));
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -46,7 +46,7 @@ namespace Galvorio.Torrelio.Ads
 			get { return _members.ManagedPeerType; }
 		}
 
-		public IFoInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IAdCodeResultInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 		}
 	}

@@ -7,8 +7,8 @@ namespace Galvorio.Torrelio.Ads {
     /// no Java callable wrapper is produced for this type.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("com/galvorio/torrelio/ads/fx", DoNotGenerateAcw=true)]
-	internal class IFxInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeNotifier {
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/fx", typeof (IFxInvoker));
+	internal class ICodeNotifierInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ICodeNotifier {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/fx", typeof (ICodeNotifierInvoker));
 		IntPtr class_ref;
 
 		public static new global::Galvorio.Torrelio.Ads.ICodeNotifier GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
@@ -60,7 +60,7 @@ namespace Galvorio.Torrelio.Ads {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public IFxInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeNotifierInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// GetObjectClass returns a local reference that dies with the current JNI frame. The
 			// global copy keeps the class usable for later method lookups, and the local reference

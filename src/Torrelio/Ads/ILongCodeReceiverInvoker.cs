@@ -6,8 +6,8 @@ namespace Galvorio.Torrelio.Ads {
     /// Invoker for a Java receiver with long-and-int callbacks and no-argument callbacks.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("com/galvorio/torrelio/ads/ge", DoNotGenerateAcw=true)]
-	internal class IGeInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ILongCodeReceiver {
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/ge", typeof (IGeInvoker));
+	internal class ILongCodeReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.ILongCodeReceiver {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/ge", typeof (ILongCodeReceiverInvoker));
 		IntPtr class_ref;
 
 		public static new global::Galvorio.Torrelio.Ads.ILongCodeReceiver GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
@@ -58,7 +58,7 @@ namespace Galvorio.Torrelio.Ads {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public IGeInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ILongCodeReceiverInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// The global copy keeps the concrete class valid across calls. The local reference is
 			// dropped right away.

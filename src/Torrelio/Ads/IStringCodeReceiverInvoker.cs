@@ -7,8 +7,8 @@ namespace Galvorio.Torrelio.Ads {
     /// Every method below follows the same pattern.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("com/galvorio/torrelio/ads/fy", DoNotGenerateAcw=true)]
-	internal class IFyInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IStringCodeReceiver {
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/fy", typeof (IFyInvoker));
+	internal class IStringCodeReceiverInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IStringCodeReceiver {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ads/fy", typeof (IStringCodeReceiverInvoker));
 		IntPtr class_ref;
 
 		public static new global::Galvorio.Torrelio.Ads.IStringCodeReceiver GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
@@ -60,7 +60,7 @@ namespace Galvorio.Torrelio.Ads {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public IFyInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IStringCodeReceiverInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// The class comes from the instance rather than the interface, so method IDs resolve
 			// against the concrete Java class. The local reference is freed once the global one

@@ -4,16 +4,16 @@ using Android.Runtime;
 namespace Galvorio.Ralvilin.Ad.Annotations
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.ralvilin.ad.annotations']/interface[@name='c']"
-	[global::Android.Runtime.RegisterAttribute ("com/galvorio/ralvilin/ad/annotations/c", "", "Galvorio.Ralvilin.Ad.Annotations.ICInvoker")]
+	[global::Android.Runtime.RegisterAttribute ("com/galvorio/ralvilin/ad/annotations/c", "", "Galvorio.Ralvilin.Ad.Annotations.ICodeAnnotationInvoker")]
 	public interface ICodeAnnotation : global::Java.Lang.Annotation.IAnnotation {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.ralvilin.ad.annotations']/interface[@name='c']/method[@name='Code' and count(parameter)=0]"
-        [global::Android.Runtime.Register ("Code", "()Ljava/lang/String;", "GetCodeHandler:Galvorio.Ralvilin.Ad.Annotations.ICInvoker, Galvorio.Torrelio.AdsBase")]
+        [global::Android.Runtime.Register ("Code", "()Ljava/lang/String;", "GetCodeHandler:Galvorio.Ralvilin.Ad.Annotations.ICodeAnnotationInvoker, Galvorio.Torrelio.AdsBase")]
         string Code ();
 	}
 
 	[global::Android.Runtime.Register ("com/galvorio/ralvilin/ad/annotations/c", DoNotGenerateAcw=true)]
-	internal class ICInvoker : global::Java.Lang.Object, global::Galvorio.Ralvilin.Ad.Annotations.ICodeAnnotation {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/ralvilin/ad/annotations/c", typeof (ICInvoker));
+	internal class ICodeAnnotationInvoker : global::Java.Lang.Object, global::Galvorio.Ralvilin.Ad.Annotations.ICodeAnnotation {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/ralvilin/ad/annotations/c", typeof (ICodeAnnotationInvoker));
 
 		IntPtr class_ref;
 
@@ -60,7 +60,7 @@ namespace Galvorio.Ralvilin.Ad.Annotations
 			base.Dispose (disposing);
 		}
 
-		public ICInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ICodeAnnotationInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
