@@ -87,6 +87,7 @@ namespace Android.Widget { static class Namespace { } }
 namespace Android.Graphics { static class Namespace { } }
 namespace Android.Util { static class Namespace { } }
 namespace Java.IO { static class Namespace { } }
+namespace Java.Util { static class Namespace { } }
 namespace Java.Lang.Reflect { static class Namespace { } }
 namespace Java.Security.Cert { static class Namespace { } }
 namespace Javax.Net.Ssl { static class Namespace { } }

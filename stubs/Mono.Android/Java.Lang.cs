@@ -1,4 +1,4 @@
-// Stand-in for the Java.Lang and Java.Util classes of .NET for Android: the managed peers of Java
+// Stand-in for the Java.Lang classes of .NET for Android: the managed peers of Java
 // objects in the in-process JavaVm, and the lookup that wraps a Java object in its managed type.
 using System;
 using System.Reflection;
@@ -188,14 +188,5 @@ namespace Java.Lang {
 namespace Java.Lang.Annotation {
 	[Register ("java/lang/annotation/Annotation", "", "")]
 	public interface IAnnotation : IJavaObject {
-	}
-}
-
-namespace Java.Util {
-	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
-	public class HashMap : Java.Lang.Object {
-		public HashMap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
 	}
 }

@@ -129,9 +129,7 @@ namespace Galvorio.Torrelio.Ads
 
             try
             {
-
-                JniObjectReference o;
-                o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+                JniObjectReference o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
                 // The handle must be set before FinishCreateInstance, so callbacks during the Java
                 // constructor find this peer.
                 SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);

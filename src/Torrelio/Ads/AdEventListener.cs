@@ -210,9 +210,8 @@ namespace Galvorio.Torrelio.Ads
                 JniArgumentValue* args = stackalloc JniArgumentValue[4];
                 args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
                 args[1] = new JniArgumentValue(content == null ? IntPtr.Zero : content.Handle);
-                // The cast through object is needed to reach Handle. It throws
-                // InvalidCastException if viewHolder is not a Java.Lang.Object.
-                args[2] = new JniArgumentValue(viewHolder == null ? IntPtr.Zero : ((Java.Lang.Object)(object)viewHolder).Handle);
+                // The cast throws InvalidCastException if viewHolder is not a Java.Lang.Object.
+                args[2] = new JniArgumentValue(viewHolder == null ? IntPtr.Zero : ((Java.Lang.Object)viewHolder).Handle);
                 args[3] = new JniArgumentValue(flag);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("Code.(Landroid/content/Context;Lcom/galvorio/ralvilin/ad/inter/data/AdContentData;Lcom/galvorio/torrelio/ads/gv;Z)V", this, args);
             }
@@ -339,9 +338,7 @@ namespace Galvorio.Torrelio.Ads
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                // The same cast rule applies here: errorInfo must be a Java.Lang.Object or the
-                // cast throws.
-                args[0] = new JniArgumentValue(errorInfo == null ? IntPtr.Zero : ((Java.Lang.Object)(object)errorInfo).Handle);
+                args[0] = new JniArgumentValue(errorInfo == null ? IntPtr.Zero : errorInfo.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("Code.(Lcom/galvorio/torrelio/ads/ih;)V", this, args);
             }
             finally

@@ -52,11 +52,9 @@ namespace Galvorio.Torrelio.Ads
 
             try
             {
-
-                JniObjectReference o;
                 // GetType() lets a managed subclass create its own Java type. The handle must be
                 // set before FinishCreateInstance runs the Java constructor.
-                o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+                JniObjectReference o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
                 SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("()V", this, null);
             }

@@ -6,7 +6,6 @@ using Java.IO;
 using Java.Lang.Reflect;
 using Java.Security.Cert;
 using Javax.Net.Ssl;
-using Hashmap = Java.Util.HashMap;
 
 namespace Galvorio.Torrelio.Ads
 {
